@@ -1,0 +1,15 @@
+namespace QuasaVia
+{
+    
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4176)]
+    [System.Runtime.InteropServices.GuidAttribute("398C003D-8583-4382-B9A1-4BDF347594AC")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IDrawPageSize
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743816)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void Delete();
+    }
+}

@@ -1,0 +1,17 @@
+namespace QuasaVia
+{
+    
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    [System.Runtime.InteropServices.GuidAttribute("398C003C-8583-4382-B9A1-4BDF347594AC")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IDrawPages : System.Collections.IEnumerable
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler"+
+            ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        System.Collections.IEnumerator GetEnumerator();
+    }
+}

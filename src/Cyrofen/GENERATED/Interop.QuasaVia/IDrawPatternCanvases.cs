@@ -1,0 +1,25 @@
+namespace QuasaVia
+{
+    
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4176)]
+    [System.Runtime.InteropServices.GuidAttribute("398C0042-8583-4382-B9A1-4BDF347594AC")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IDrawPatternCanvases : System.Collections.IEnumerable
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler"+
+            ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        System.Collections.IEnumerator GetEnumerator();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743812)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        int Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] QuasaVia.PatternCanvas PatternCanvas);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743813)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void Remove([System.Runtime.InteropServices.InAttribute()] int Index);
+    }
+}

@@ -1,0 +1,15 @@
+namespace QuasaVia
+{
+    
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4176)]
+    [System.Runtime.InteropServices.GuidAttribute("398C0043-8583-4382-B9A1-4BDF347594AC")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IDrawPatternFill
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743835)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool Load([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+    }
+}

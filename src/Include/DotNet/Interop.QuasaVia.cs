@@ -1,0 +1,518 @@
+namespace QuasaVia {
+    
+    
+    /// <summary>
+    ///A coclass that exposes the PrintSettings interface
+    ///</summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.GuidAttribute("0A9F0006-6A30-4FB2-B515-6E646D903999")]
+    public class PrintSettingsClass : VGCore.IPrnVBAPrintSettings, PrintSettings {
+        
+        public virtual extern VGCore.IPrnVBAPrinter Printer {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+        
+        public virtual extern bool UsePPD {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern string PPDFile {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        public virtual extern bool PrintToFile {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern string FileName {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        public virtual extern bool ForMac {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern VGCore.PrnFileMode FileMode {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern VGCore.PrnPrintRange PrintRange {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern string PageRange {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        public virtual extern int Copies {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern bool Collate {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern VGCore.IPrnVBAPrintSeparations Separations {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(13)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        public virtual extern VGCore.IPrnVBAPrintPrepress Prepress {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(14)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        public virtual extern VGCore.IPrnVBAPrintPostScript PostScript {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(15)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        public virtual extern VGCore.IPrnVBAPrintTrapping Trapping {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(16)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        public virtual extern VGCore.IPrnVBAPrintOptions Options {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual extern void Reset();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        public virtual extern bool Load([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        public virtual extern bool Save([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        public virtual extern bool ShowDialog();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        public virtual extern void SelectPrinter([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
+        
+        public virtual extern VGCore.PrnPageSet PageSet {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(23)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(23)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern VGCore.PrnPaperOrientation PaperOrientation {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(24)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(24)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern VGCore.PrnPaperSize PaperSize {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(25)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(25)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        public virtual extern void SetPaperSize([System.Runtime.InteropServices.InAttribute()] VGCore.PrnPaperSize PaperSize, [System.Runtime.InteropServices.InAttribute()] VGCore.PrnPaperOrientation Orientation);
+        
+        public virtual extern double PaperWidth {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(27)]
+            get;
+        }
+        
+        public virtual extern double PaperHeight {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(28)]
+            get;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        public virtual extern void SetCustomPaperSize([System.Runtime.InteropServices.InAttribute()] double Width, [System.Runtime.InteropServices.InAttribute()] double Height, [System.Runtime.InteropServices.InAttribute()] VGCore.PrnPaperOrientation Orientation);
+        
+        public virtual extern VGCore.IPrnVBAPrintLayout Layout {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(30)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        public virtual extern void PrintOut();
+    }
+    
+    /// <summary>
+    ///A coclass that exposes the PrintTrapping interface
+    ///</summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.GuidAttribute("0A9F000C-6A30-4FB2-B515-6E646D903999")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public class PrintTrappingClass : VGCore.IPrnVBAPrintTrapping, PrintTrapping {
+        
+        public virtual extern bool Enabled {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern VGCore.IPrnVBATrapLayers Layers {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        public virtual extern double Width {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern double BlackWidth {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern int ColorScaling {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern int StepLimit {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern int BlackColorLimit {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern double BlackDensityLimit {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern int SlidingTrapLimit {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern VGCore.PrnImageTrap ImageTrap {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern bool ObjectsToImage {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern bool InternalImageTrapping {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(12)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(12)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern bool TrapMonoBitmaps {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(13)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(13)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+    }
+    
+    /// <summary>
+    ///A coclass that exposes the Printer interface
+    ///</summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.GuidAttribute("0A9F0002-6A30-4FB2-B515-6E646D903999")]
+    public class PrinterClass : VGCore.IPrnVBAPrinter, Printer {
+        
+        public virtual extern string Name {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        public virtual extern string Type {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        public virtual extern bool Default {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            get;
+        }
+        
+        public virtual extern bool Ready {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            get;
+        }
+        
+        public virtual extern string Port {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        public virtual extern string Description {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        public virtual extern bool PostScriptEnabled {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            get;
+        }
+        
+        public virtual extern bool ColorEnabled {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            get;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        public virtual extern void ShowDialog();
+    }
+    
+    public enum PrnImageTrap {
+        
+        prnTrapNormal = 0,
+        
+        prnTrapSpread = 1,
+        
+        prnTrapChoke = 2,
+        
+        prnTrapCenter = 3,
+    }
+    
+    public enum PrnFileMode {
+        
+        prnSingleFile = 0,
+        
+        prnSeparatePages = 1,
+        
+        prnSeparatePlates = 2,
+    }
+    
+    public enum PrnColorMode {
+        prnModeFullColor = 0,
+        prnModeGrayscale = 1,
+        prnModeBlack = 2,
+    }
+    
+    public enum PrnPDFStartup {
+        
+        prnPDFFullScreen = 0,
+        
+        prnPDFPageOnly = 1,
+        
+        prnPDFThumbnails = 2,
+        
+        prnPDFOutlines = 3,
+    }
+    
+    public enum PrnPageSet {
+        
+        prnPageSetAll = 0,
+        
+        prnPageSetOdd = 1,
+        
+        prnPageSetEven = 2,
+        
+        prnPageSetLeft = 3,
+        
+        prnPageSetRight = 4,
+    }
+    
+    public enum PrnPaperOrientation {
+        
+        prnPaperPortrait = 1,
+        
+        prnPaperLandscape = 2,
+        
+        prnPaperRotatedLandscape = 3,
+    }
+    
+    public enum PrnBitmapColorMode {
+        
+        prnBitmapCMYK = 0,
+        
+        prnBitmapRGB = 1,
+        
+        prnBitmapGrayscale = 2,
+    }
+}

@@ -1,0 +1,83 @@
+namespace QuasaVia
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [Guid("7A000007-8012-4257-B144-A4FA512BA689"), ClassInterface((short) 0), TypeLibType((short) 2), ComImport]
+    public class CloneLinkClass : IDrawCloneLink, CloneLink, VGCore.IVGCloneLink
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6002000d)]
+        public virtual extern void RestoreAllLinks();
+
+        extern VGCore.IVGApplication VGCore.IVGCloneLink.Application
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern VGCore.IVGShape VGCore.IVGCloneLink.Parent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern VGCore.IVGShape VGCore.IVGCloneLink.CloneParent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern bool VGCore.IVGCloneLink.FillLinked
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        extern bool VGCore.IVGCloneLink.OutlineLinked
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        extern bool VGCore.IVGCloneLink.ShapeLinked
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        extern bool VGCore.IVGCloneLink.TransformLinked
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        extern bool VGCore.IVGCloneLink.BitmapColorMaskLinked
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void VGCore.IVGCloneLink.RestoreAllLinks();
+    }
+}

@@ -1,0 +1,20 @@
+using System.Runtime.InteropServices;
+using System.Collections;
+
+namespace QuasaVia
+{
+    /// <summary>
+    /// Represents a collection of SnapPoint objects.
+    /// </summary>
+    [Guid("398C0054-8583-4382-B9A1-4BDF347594AC"), TypeLibType(4160), ComImport]
+    public interface IDrawSnapPoints : IEnumerable
+    {
+        /// <summary>
+        /// Enumerates over the collection.
+        /// </summary>
+        /// <returns>An enumerator.</returns>
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [DispId(-4)]
+        IEnumerator GetEnumerator();
+    }
+}

@@ -1,0 +1,16 @@
+namespace QuasaVia {
+    using System.Runtime.InteropServices;
+    
+    
+    [System.Runtime.InteropServices.GuidAttribute("398C002D-8583-4382-B9A1-4BDF347594AC")]
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    public interface IDrawFountainColor {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743811)]
+        void Move([System.Runtime.InteropServices.InAttribute()] int NewPosition);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743812)]
+        void Delete();
+    }
+}

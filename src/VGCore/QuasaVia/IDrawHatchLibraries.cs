@@ -1,0 +1,18 @@
+namespace QuasaVia {
+    using System.Runtime.InteropServices;
+    
+    
+    [System.Runtime.InteropServices.GuidAttribute("398C008F-8583-4382-B9A1-4BDF347594AC")]
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    public interface IDrawHatchLibraries : System.Collections.IEnumerable {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        HatchLibrary Find([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] string Name);
+
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [return: System.Runtime.InteropServices.MarshalAs(@System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType=@"System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace QuasaVia
+{
+
+    [ComImport]
+    [Guid("398C0037-8583-4382-B9A1-4BDF347594AC")]
+    [TypeLibType(4160)]
+    public interface IDrawNodes : IEnumerable
+    {
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        new IEnumerator GetEnumerator();
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743813)]
+        NodeRange Range([In] ref object[] IndexArray);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743814)]
+        NodeRange All();
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743815)]
+        NodeRange AllExcluding([In] ref object[] IndexArray);
+    }
+}
