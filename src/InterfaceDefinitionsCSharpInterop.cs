@@ -64,6 +64,9 @@ namespace QuasaVia
         System.Collections.IEnumerator GetEnumerator();
     }
 
+    [ComImport, Guid("398C0095-8583-4382-B9A1-4BDF347594AC")]
+    public interface Rect : IDrawRect {}
+
     [ComImport, Guid("398C0095-8583-4382-B9A1-4BDF347594AC"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IDrawRect
     {
@@ -114,6 +117,9 @@ namespace QuasaVia
         [DispId(0x6002000b)]
         void SetRadius([In] double Radius);
     }
+
+    [ComImport, Guid("398C004C-8583-4382-B9A1-4BDF347594AC")]
+    public interface Segment : IDrawSegment {}
 
     [ComImport, Guid("398C004C-8583-4382-B9A1-4BDF347594AC"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IDrawSegment
@@ -200,6 +206,9 @@ namespace QuasaVia
         [DispId(0x60020035)]
         bool GetBoundingBox(out double x, out double y, out double Width, out double Height);
     }
+
+    [ComImport, Guid("398C004D-8583-4382-B9A1-4BDF347594AC")]
+    public interface SegmentRange : IDrawSegmentRange {}
 
     [ComImport, Guid("398C004D-8583-4382-B9A1-4BDF347594AC"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IDrawSegmentRange : System.Collections.IEnumerable

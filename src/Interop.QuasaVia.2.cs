@@ -3,6 +3,8 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
+    [ComImport, Guid("7A000098-8012-4257-B144-A4FA512BA689"), CoClass(typeof(HatchLibraryClass))]
+    public interface HatchLibrary : VGCore.IVGHatchLibrary {}
     [ComImport, Guid("7A000098-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class HatchLibraryClass : IDrawHatchLibrary, HatchLibrary, VGCore.IVGHatchLibrary
     {
@@ -17,6 +19,8 @@ namespace QuasaVia
         extern int VGCore.IVGHatchLibrary.Index { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
     
+    [ComImport, Guid("7A000096-8012-4257-B144-A4FA512BA689"), CoClass(typeof(HatchPatternClass))]
+    public interface HatchPattern : VGCore.IVGHatchPattern {}
     [ComImport, Guid("7A000096-8012-4257-B144-A4FA512BA689"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class HatchPatternClass : IDrawHatchPattern, HatchPattern, VGCore.IVGHatchPattern
     {
@@ -50,6 +54,8 @@ namespace QuasaVia
         extern int VGCore.IVGHatchPattern.Index { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
     
+    [ComImport, Guid("7A000095-8012-4257-B144-A4FA512BA689"), CoClass(typeof(HatchPatternsClass))]
+    public interface HatchPatterns : VGCore.IVGHatchPatterns, System.Collections.IEnumerable {}
     [ComImport, Guid("7A000095-8012-4257-B144-A4FA512BA689"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class HatchPatternsClass : IDrawHatchPatterns, HatchPatterns, VGCore.IVGHatchPatterns, System.Collections.IEnumerable
     {

@@ -325,6 +325,8 @@ namespace QuasaVia {
     }
     
     
+    [ComImport, Guid("7A00004B-8012-4257-B144-A4FA512BA689"), CoClass(typeof(PropertiesClass))]
+    public interface Properties : VGCore.IVGProperties, System.Collections.IEnumerable {}
     /// <summary>
     /// PropertiesClass Coclass
     /// </summary>
@@ -431,6 +433,9 @@ namespace QuasaVia {
         extern bool VGCore.IVGProperties.DeleteAll([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
     }
 
+    [ComImport, Guid("7A00004C-8012-4257-B144-A4FA512BA689"), CoClass(typeof(RecentFileClass))]
+    public interface RecentFile : VGCore.IVGRecentFile {}
+
     /// <summary>
     /// RecentFileClass Coclass
     /// </summary>
@@ -503,6 +508,9 @@ namespace QuasaVia {
             set;
         }
     }
+
+    [ComImport, Guid("7A00004D-8012-4257-B144-A4FA512BA689"), CoClass(typeof(RecentFilesClass))]
+    public interface RecentFiles : VGCore.IVGRecentFiles, System.Collections.IEnumerable {}
 
     /// <summary>
     /// RecentFilesClass Coclass

@@ -9,6 +9,8 @@ namespace QuasaVia
     using VGCore;
     
     
+    [ComImport, Guid("7A000092-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ColorProfileClass))]
+    public interface ColorProfile : VGCore.IVGColorProfile {}
     [TypeLibType(((short)(2)))]
     [Guid("7A000092-8012-4257-B144-A4FA512BA689")]
     [ClassInterface(((short)(0)))]
@@ -70,6 +72,8 @@ namespace QuasaVia
         }
     }
     
+    [ComImport, Guid("7A000093-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ColorProfilesClass))]
+    public interface ColorProfiles : VGCore.IVGColorProfiles, IEnumerable {}
     [TypeLibType(((short)(2)))]
     [Guid("7A000093-8012-4257-B144-A4FA512BA689")]
     [ClassInterface(((short)(0)))]
@@ -128,6 +132,8 @@ namespace QuasaVia
         }
     }
     
+    [ComImport, Guid("7A000009-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ColorsClass))]
+    public interface Colors : VGCore.IVGColors, IEnumerable {}
     [TypeLibType(((short)(2)))]
     [ClassInterface(((short)(0)))]
     [Guid("7A000009-8012-4257-B144-A4FA512BA689")]
@@ -186,6 +192,8 @@ namespace QuasaVia
         public virtual extern string get_ComponentID();
     }
     
+    [ComImport, Guid("7A00000B-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ComponentsClass))]
+    public interface Components : VGCore.IVGComponents, IEnumerable {}
     [TypeLibType(((short)(2)))]
     [ClassInterface(((short)(0)))]
     [Guid("7A00000B-8012-4257-B144-A4FA512BA689")]

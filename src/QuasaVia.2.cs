@@ -2,6 +2,9 @@ namespace QuasaVia
 {
     using System.Collections;
 
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398c0063-8583-4382-b9a1-4bdf347594ac")]
+    public interface TextRange : IDrawTextRange {}
+
     [System.Runtime.InteropServices.Guid("398c0063-8583-4382-b9a1-4bdf347594ac")]
     [System.Reflection.DefaultMember("Text")]
     [System.Runtime.InteropServices.TypeLibType(((short)(4176)))]
@@ -130,6 +133,8 @@ namespace QuasaVia
         void AlignToBaseline();
     }
     
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398c0096-8583-4382-b9a1-4bdf347594ac")]
+    public interface TextRanges : IDrawTextRanges {}
     [System.Runtime.InteropServices.Guid("398c0096-8583-4382-b9a1-4bdf347594ac")]
     [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
     [System.Runtime.InteropServices.ComImport()]
@@ -149,6 +154,8 @@ namespace QuasaVia
         QuasaVia.TextRanges Reverse();
     }
     
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398c0086-8583-4382-b9a1-4bdf347594ac")]
+    public interface TextTabPosition : IDrawTextTabPosition {}
     [System.Reflection.DefaultMember("Position")]
     [System.Runtime.InteropServices.Guid("398c0086-8583-4382-b9a1-4bdf347594ac")]
     [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
@@ -202,6 +209,8 @@ namespace QuasaVia
         new System.Collections.IEnumerator GetEnumerator();
     }
     
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398c0064-8583-4382-b9a1-4bdf347594ac")]
+    public interface TextureFill : IDrawTextureFill {}
     [System.Runtime.InteropServices.Guid("398c0064-8583-4382-b9a1-4bdf347594ac")]
     [System.Runtime.InteropServices.TypeLibType(((short)(4176)))]
     [System.Runtime.InteropServices.ComImport()]
@@ -231,6 +240,8 @@ namespace QuasaVia
         new System.Collections.IEnumerator GetEnumerator();
     }
     
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398c0093-8583-4382-b9a1-4bdf347594ac")]
+    public interface TraceSettings : IDrawTraceSettings {}
     [System.Runtime.InteropServices.Guid("398c0093-8583-4382-b9a1-4bdf347594ac")]
     [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
     [System.Runtime.InteropServices.ComImport()]

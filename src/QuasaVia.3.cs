@@ -5,6 +5,8 @@ namespace QuasaVia {
     using VGCore;
     
     
+    [ComImport, Guid("7A00007F-8012-4257-B144-A4FA512BA689"), CoClass(typeof(WorkspacesClass))]
+    public interface Workspaces : VGCore.IVGWorkspaces, IEnumerable {}
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A00007F-8012-4257-B144-A4FA512BA689")]
     [ComImport()]

@@ -14,6 +14,69 @@ namespace QuasaVia
 		public cdrNodeType NodeType;
 		public byte Flags;
 	}
+	public interface IDrawCurve
+	{
+		[DispId(1610743814)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		NodeRange Selection();
+		[DispId(1610743815)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		SubPath CreateSubPath([In] double x, [In] double y);
+		[DispId(1610743816)]
+		void ReverseDirection();
+		[DispId(1610743817)]
+		cdrPositionOfPointOverShape IsOnCurve([In] double x, [In] double y, [Optional, DefaultParameterValue(-1.0)][In] double HotArea);
+		[DispId(1610743818)]
+		void BindToDocument([In, MarshalAs(UnmanagedType.Interface)] Document Document);
+		[DispId(1610743819)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Curve GetCopy();
+		[DispId(1610743820)]
+		void CopyAssign([In, MarshalAs(UnmanagedType.Interface)] Curve Source);
+		[DispId(1610743821)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		SubPath CreateSubPathFromArray([In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(CurveElement))] ref Array Source, [Optional, DefaultParameterValue(false)][In] bool Closed, [Optional, DefaultParameterValue(-1)][In] int NumElements);
+		[DispId(1610743822)]
+		void AppendCurve([In, MarshalAs(UnmanagedType.Interface)] Curve Source);
+		[DispId(1610743823)]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(CurveElement))]
+		Array GetCurveInfo();
+		[DispId(1610743824)]
+		int PutCurveInfo([In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(CurveElement))] ref Array Source, [Optional, DefaultParameterValue(-1)][In] int NumElements);
+		[DispId(1610743825)]
+		void ClearSelection();
+		[DispId(1610743826)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Curve GetPolyline([Optional, DefaultParameterValue(0)][In] int CurvePrecision);
+		[DispId(1610743827)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Curve RemoveOverlaps();
+		[DispId(1610743828)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Curve Contour([In] double Offset, [Optional, DefaultParameterValue(cdrContourDirection.cdrContourOutside)][In] cdrContourDirection Direction, [Optional, DefaultParameterValue(cdrContourEndCapType.cdrContourSquareCap)][In] cdrContourEndCapType EndCapType, [Optional, DefaultParameterValue(cdrContourCornerType.cdrContourCornerMiteredOffsetBevel)][In] cdrContourCornerType CornerType, [Optional, DefaultParameterValue(0.0)][In] double MiterLimit);
+		[DispId(1610743829)]
+		bool IsPointInside([In] double x, [In] double y);
+		[DispId(1610743830)]
+		bool IsRectOnEdge([In] double x1, [In] double y1, [In] double x2, [In] double y2);
+		[DispId(1610743831)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Segment FindClosestSegment([In] double x, [In] double y, out double ParamOffset);
+		[DispId(1610743832)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Node FindNodeAtPoint([In] double x, [In] double y, [Optional, DefaultParameterValue(-1.0)][In] double HotArea);
+		[DispId(1610743833)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Segment FindSegmentAtPoint([In] double x, [In] double y, out double ParamOffset, [Optional, DefaultParameterValue(-1.0)][In] double HotArea);
+		[DispId(1610743834)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Curve WeldWith([In, MarshalAs(UnmanagedType.Interface)] Curve Curve);
+		[DispId(1610743837)]
+		bool GetBoundingBox(out double x, out double y, out double Width, out double Height);
+		[DispId(1610743839)]
+		bool IntersectsWith([In, MarshalAs(UnmanagedType.Interface)] Curve Curve);
+	}
+	[ComImport, Guid("7A000010-8012-4257-B144-A4FA512BA689"), CoClass(typeof(CurveClass))]
+	public interface Curve : VGCore.IVGCurve {}
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("7A000010-8012-4257-B144-A4FA512BA689")]
 	[ComImport()]
@@ -207,6 +270,8 @@ namespace QuasaVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool IntersectsWith([In, MarshalAs(UnmanagedType.Interface)] IVGCurve Curve);
 	}
+	[ComImport, Guid("7A000011-8012-4257-B144-A4FA512BA689"), CoClass(typeof(CustomEffectClass))]
+	public interface CustomEffect : VGCore.IVGCustomEffect {}
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("7A000011-8012-4257-B144-A4FA512BA689")]
 	[ComImport()]
@@ -224,6 +289,8 @@ namespace QuasaVia
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IVGShape get_EffectGroup();
 	}
+	[ComImport, Guid("7A000012-8012-4257-B144-A4FA512BA689"), CoClass(typeof(CustomShapeClass))]
+	public interface CustomShape : VGCore.IVGCustomShape {}
 	[Guid("7A000012-8012-4257-B144-A4FA512BA689")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]

@@ -5,6 +5,9 @@ namespace QuasaVia
     using System.Runtime.InteropServices;
     using VGCore;
 
+    [ComImport, Guid("7A00006C-8012-4257-B144-A4FA512BA689"), CoClass(typeof(TextClass))]
+    public interface Text : IDrawText {}
+
     [ClassInterface(ClassInterfaceType.None), ComImport, Guid("7A00006C-8012-4257-B144-A4FA512BA689"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class TextClass : IDrawText, Text, IVGText
     {

@@ -3,6 +3,9 @@ namespace QuasaVia
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
+	[ComImport, Guid("7A00000D-8012-4257-B144-A4FA512BA689"), CoClass(typeof(CyrofenScriptFileClass))]
+	public interface CyrofenScriptFile : ICyrofenScriptFile {}
+
 	[ComImport]
 	[Guid("7A00000D-8012-4257-B144-A4FA512BA689")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -27,6 +30,9 @@ namespace QuasaVia
 	using System;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
+
+	[ComImport, Guid("7A000086-8012-4257-B144-A4FA512BA689"), CoClass(typeof(CyrofenScriptToolsClass))]
+	public interface CyrofenScriptTools : VGCore.ICyrofenScriptTools {}
 
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -189,6 +195,13 @@ namespace QuasaVia
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
+	public interface IDrawCrossPoint
+	{
+	}
+
+	[ComImport, Guid("7A00000E-8012-4257-B144-A4FA512BA689"), CoClass(typeof(CrossPointClass))]
+	public interface CrossPoint : VGCore.IVGCrossPoint {}
+
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("7A00000E-8012-4257-B144-A4FA512BA689")]
@@ -210,6 +223,16 @@ namespace QuasaVia
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using System.Collections;
+
+	public interface IDrawCrossPoints : IEnumerable
+	{
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		IEnumerator GetEnumerator();
+	}
+
+	[ComImport, Guid("7A00000F-8012-4257-B144-A4FA512BA689"), CoClass(typeof(CrossPointsClass))]
+	public interface CrossPoints : VGCore.IVGCrossPoints, IEnumerable {}
 
 	[ComImport]
 	[Guid("7A00000F-8012-4257-B144-A4FA512BA689")]

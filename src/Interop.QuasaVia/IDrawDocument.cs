@@ -4,6 +4,9 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia;
 
+[ComImport, Guid("398C0017-8583-4382-B9A1-4BDF347594AC")]
+public interface Document : IDrawDocument {}
+
 /// <summary>
 /// Provides access to the basic properties and methods for a QuasaVia document
 /// </summary>

@@ -4,6 +4,8 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+    [ComImport, Guid("398C0050-8583-4382-B9A1-4BDF347594AC")]
+    public interface Shape : IDrawShape {}
     [ComImport]
     [Guid("398C0050-8583-4382-B9A1-4BDF347594AC")]
     [TypeLibType((short)0x1040)]

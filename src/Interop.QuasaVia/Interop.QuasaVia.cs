@@ -1,5 +1,7 @@
 namespace QuasaVia
 {
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0A9F0009-6A30-4FB2-B515-6E646D903999"), System.Runtime.InteropServices.CoClass(typeof(SeparationPlateClass))]
+    public interface SeparationPlate : VGCore.IPrnVBASeparationPlate {}
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -37,6 +39,8 @@ namespace QuasaVia
 }
 namespace QuasaVia
 {
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0A9F0008-6A30-4FB2-B515-6E646D903999"), System.Runtime.InteropServices.CoClass(typeof(SeparationPlatesClass))]
+    public interface SeparationPlates : VGCore.IPrnVBASeparationPlates {}
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("0A9F0008-6A30-4FB2-B515-6E646D903999")]

@@ -4,6 +4,8 @@ namespace QuasaVia {
     using System;
     
     
+    [ComImport, Guid("7A000084-8012-4257-B144-A4FA512BA689"), CoClass(typeof(AddinHookClass))]
+    public interface AddinHook : VGCore.IVGAddinHook, DIVGAddinHookEvents_Event {}
     /// <summary>
     /// <para>Represents a member of the active add-in.</para>
     /// <para>Object Hierarchy: VGCore > [AddIns] > AddIn > Attach</para>
@@ -49,5 +51,11 @@ namespace QuasaVia {
         [TypeLibFuncAttribute(((short)(65)))]
         public virtual extern void set_Index(
                 [In()] int pReturn);
+        
+        public virtual extern event DIVGAddinHookEvents_ExecuteEventHandler Execute;
+        
+        public virtual extern event DIVGAddinHookEvents_NewEventHandler New;
+        
+        public virtual extern event DIVGAddinHookEvents_ShapeCreatedEventHandler ShapeCreated;
     }
 }

@@ -5,6 +5,13 @@ namespace QuasaVia
     using System.Runtime.InteropServices;
     using VGCore;
 
+    public interface IDrawSelectionInformation
+    {
+    }
+
+    [ComImport, Guid("7A000053-8012-4257-B144-A4FA512BA689"), CoClass(typeof(SelectionInfoClass))]
+    public interface SelectionInfo : VGCore.IVGSelectionInformation {}
+
     [Guid("7A000053-8012-4257-B144-A4FA512BA689"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class SelectionInfoClass : IDrawSelectionInformation, SelectionInfo, IVGSelectionInformation
     {

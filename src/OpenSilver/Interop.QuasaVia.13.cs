@@ -1,4 +1,6 @@
 namespace QuasaVia {
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7A000090-8012-4257-B144-A4FA512BA689"), System.Runtime.InteropServices.CoClass(typeof(PSScreenOptionsClass))]
+    public interface PSScreenOptions : VGCore.IVGPSScreenOptions {}
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("7A000090-8012-4257-B144-A4FA512BA689")]
     [System.Reflection.DefaultMember("Index")]
@@ -56,6 +58,8 @@ namespace QuasaVia {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern bool VGCore.IVGPSScreenOptions.UserAssign([System.Runtime.InteropServices.In] int ParentWindowHandle = 0);
     }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7A000041-8012-4257-B144-A4FA512BA689"), System.Runtime.InteropServices.CoClass(typeof(PageSizeClass))]
+    public interface PageSize : VGCore.IVGPageSize {}
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("7A000041-8012-4257-B144-A4FA512BA689")]
@@ -108,6 +112,8 @@ namespace QuasaVia {
         }
 
     }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7A000042-8012-4257-B144-A4FA512BA689"), System.Runtime.InteropServices.CoClass(typeof(PageSizesClass))]
+    public interface PageSizes : VGCore.IVGPageSizes, System.Collections.IEnumerable {}
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("7A000042-8012-4257-B144-A4FA512BA689")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -142,6 +148,8 @@ namespace QuasaVia {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         extern VGCore.IVGPageSize VGCore.IVGPageSizes.Add([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.In] double Width, [System.Runtime.InteropServices.In] double Height);
     }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7A000040-8012-4257-B144-A4FA512BA689"), System.Runtime.InteropServices.CoClass(typeof(PagesClass))]
+    public interface Pages : VGCore.IVGPages, System.Collections.IEnumerable {}
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("7A000040-8012-4257-B144-A4FA512BA689")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -185,6 +193,8 @@ namespace QuasaVia {
         }
 
     }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7A000043-8012-4257-B144-A4FA512BA689"), System.Runtime.InteropServices.CoClass(typeof(PaletteClass))]
+    public interface Palette : VGCore.IVGPalette {}
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]

@@ -3,6 +3,8 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 namespace QuasaVia
 {
+	[ComImport, Guid("1270147A-F695-4A64-8636-A1E2112ACD3B"), CoClass(typeof(CyrofenScriptClass))]
+	public interface CyrofenScript : IDrawAutomate {}
 	[TypeLibType(2)]
 	[Guid("1270147A-F695-4A64-8636-A1E2112ACD3B")]
 	[ComImport]

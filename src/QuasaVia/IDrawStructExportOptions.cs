@@ -3,6 +3,8 @@ using VGCore;
 
 namespace QuasaVia
 {
+    [ComImport, Guid("398C0076-8583-4382-B9A1-4BDF347594AC")]
+    public interface StructExportOptions : IDrawStructExportOptions {}
     /// <summary>
     /// Specifies the options used when exporting a drawing or simulating an export.
     /// </summary>

@@ -3,6 +3,8 @@ namespace QuasaVia {
     using System.Runtime.InteropServices;
     
     
+    [ComImport, Guid("398C006A-8583-4382-B9A1-4BDF347594AC")]
+    public interface View : IDrawView {}
     [ComImportAttribute()]
     [GuidAttribute("398C006A-8583-4382-B9A1-4BDF347594AC")]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

@@ -3,6 +3,8 @@ namespace QuasaVia {
     using System.Runtime.InteropServices;
     
     
+    [ComImport, Guid("398C006C-8583-4382-B9A1-4BDF347594AC")]
+    public interface Window : IDrawWindow {}
     [ComImportAttribute()]
     [GuidAttribute("398C006C-8583-4382-B9A1-4BDF347594AC")]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

@@ -3,6 +3,8 @@ namespace QuasaVia {
     using System.Runtime.InteropServices;
     
     
+    [ComImport, Guid("7A000082-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ImportFilterClass))]
+    public interface ImportFilter : VGCore.ICyrofenImportFilter {}
     [GuidAttribute("7A000082-8012-4257-B144-A4FA512BA689")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]

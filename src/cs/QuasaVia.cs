@@ -13,6 +13,8 @@ namespace QuasaVia {
         new System.Collections.IEnumerator GetEnumerator();
     }
     
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C0083-8583-4382-B9A1-4BDF347594AC")]
+    public interface Duotone : IDrawDuotone {}
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("398C0083-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
@@ -45,6 +47,8 @@ namespace QuasaVia {
         bool Save([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
     }
     
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C0085-8583-4382-B9A1-4BDF347594AC")]
+    public interface DuotoneInk : IDrawDuotoneInk {}
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("398C0085-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
@@ -123,6 +127,8 @@ namespace QuasaVia {
         void ResetCropEnvelope();
     }
     
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C0019-8583-4382-B9A1-4BDF347594AC")]
+    public interface Effect : IDrawEffect {}
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("398C0019-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
@@ -138,6 +144,8 @@ namespace QuasaVia {
         QuasaVia.ShapeRange Separate();
     }
     
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C001A-8583-4382-B9A1-4BDF347594AC")]
+    public interface EffectBlend : IDrawEffectBlend {}
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("398C001A-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
@@ -181,6 +189,8 @@ namespace QuasaVia {
         void SetOffset([System.Runtime.InteropServices.InAttribute()] double OffsetX, [System.Runtime.InteropServices.InAttribute()] double OffsetY);
     }
     
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C001F-8583-4382-B9A1-4BDF347594AC")]
+    public interface EffectEnvelope : IDrawEffectEnvelope {}
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("398C001F-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
@@ -208,6 +218,8 @@ namespace QuasaVia {
         bool CopyFromCurve([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] QuasaVia.Curve Source, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(QuasaVia.cdrEnvelopeMode.cdrEnvelopePutty)] QuasaVia.cdrEnvelopeMode Mode, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(false)] bool KeepLines, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(QuasaVia.cdrEnvelopeCopyMode.cdrEnvelopeCenter)] QuasaVia.cdrEnvelopeCopyMode CopyMode, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object CornerIndices);
     }
     
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C0020-8583-4382-B9A1-4BDF347594AC")]
+    public interface EffectExtrude : IDrawEffectExtrude {}
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("398C0020-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]

@@ -91,6 +91,30 @@ namespace QuasaVia {
    [ComVisible(false)]
    public delegate void DIVGAddinHookEvents_ShapeCreatedEventHandler([In] [MarshalAs(UnmanagedType.Interface)] VGCore.IVGShape NewShape);
 
+   [ComVisible(false)]
+   public interface DIVGAddinHookEvents_Event
+   {
+        event DIVGAddinHookEvents_ExecuteEventHandler Execute;
+
+        event DIVGAddinHookEvents_NewEventHandler New;
+
+        event DIVGAddinHookEvents_ShapeCreatedEventHandler ShapeCreated;
+   }
+
+   public interface DataField : VGCore.IVGDataField {}
+
+   public interface Layer : VGCore.IVGLayer {}
+
+   public interface StructAlignProperties : VGCore.IVGStructAlignProperties {}
+
+   public interface StructFontProperties : VGCore.IVGStructFontProperties {}
+
+   public interface StructPaletteOptions : VGCore.IVGStructPaletteOptions {}
+
+   public interface StructSpaceProperties : VGCore.IVGStructSpaceProperties {}
+
+   public interface StructSaveAsOptions {}
+
    [ComImport, Guid("7A000014-8012-4257-B144-A4FA512BA689"), CoClass(typeof(DataFieldsClass))]
    public interface DataFields : IDrawDataFields, IEnumerable {}
 

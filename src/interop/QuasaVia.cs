@@ -6,6 +6,9 @@ namespace QuasaVia
 	using System.Collections;
 	using VGCore;
 
+	[ComImport, Guid("7A000044-8012-4257-B144-A4FA512BA689"), CoClass(typeof(PalettesClass))]
+	public interface Palettes : VGCore.IVGPalettes, IEnumerable {}
+
 	[TypeLibType((short)2)]
 	[ClassInterface((short)0)]
 	[ComImport]
@@ -71,6 +74,9 @@ namespace QuasaVia
 		extern IVGPalette VGCore.IVGPalettes.Create([In][MarshalAs(UnmanagedType.BStr)] string Name, [Optional][In][MarshalAs(UnmanagedType.BStr)] string FileName, [In] bool Overwrite = false);
 	}
 
+	[ComImport, Guid("7A000049-8012-4257-B144-A4FA512BA689"), CoClass(typeof(PostScriptFillClass))]
+	public interface PostScriptFill : VGCore.IVGPostScriptFill {}
+
 	[ClassInterface((short)0)]
 	[ComImport]
 	[Guid("7A000049-8012-4257-B144-A4FA512BA689")]
@@ -100,6 +106,9 @@ namespace QuasaVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void VGCore.IVGPostScriptFill.SetProperties([In] int Param1, [In] int Param2 = 0, [In] int Param3 = 0, [In] int Param4 = 0, [In] int Param5 = 0);
 	}
+
+	[ComImport, Guid("7A00004A-8012-4257-B144-A4FA512BA689"), CoClass(typeof(PowerClipClass))]
+	public interface PowerClip : VGCore.IVGPowerClip {}
 
 	[ComImport]
 	[ClassInterface((short)0)]
@@ -134,6 +143,9 @@ namespace QuasaVia
 		extern IVGShapeRange VGCore.IVGPowerClip.ExtractShapes();
 	}
 
+	[ComImport, Guid("0A9F0004-6A30-4FB2-B515-6E646D903999"), CoClass(typeof(PrintDocumentsClass))]
+	public interface PrintDocuments : VGCore.IPrnVBAPrintDocuments {}
+
 	[Guid("0A9F0004-6A30-4FB2-B515-6E646D903999")]
 	[TypeLibType((short)2)]
 	[ClassInterface((short)0)]
@@ -151,6 +163,9 @@ namespace QuasaVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int get_Count();
 	}
+
+	[ComImport, Guid("0A9F0003-6A30-4FB2-B515-6E646D903999"), CoClass(typeof(PrintJobClass))]
+	public interface PrintJob : VGCore.IPrnVBAPrintJob {}
 
 	[ClassInterface((short)0)]
 	[ComImport]
@@ -189,6 +204,9 @@ namespace QuasaVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void AddPage([In][MarshalAs(UnmanagedType.Interface)] VGCore.IPrnVBAPrintPage Page);
 	}
+
+	[ComImport, Guid("0A9F0010-6A30-4FB2-B515-6E646D903999"), CoClass(typeof(PrintLayoutClass))]
+	public interface PrintLayout : VGCore.IPrnVBAPrintLayout {}
 
 	[TypeLibType((short)2)]
 	[Guid("0A9F0010-6A30-4FB2-B515-6E646D903999")]

@@ -17,6 +17,13 @@ namespace QuasaVia
     using UCOMITypeInfo = System.Runtime.InteropServices.ComTypes.ITypeInfo;
     using UCOMITypeLib = System.Runtime.InteropServices.ComTypes.ITypeLib;
 
+    public interface IDrawSnapPoint
+    {
+    }
+
+    [ComImport, Guid("7A000057-8012-4257-B144-A4FA512BA689"), CoClass(typeof(SnapPointClass))]
+    public interface SnapPoint : VGCore.IVGSnapPoint {}
+
     /// <summary>
     /// SnapPointClass
     /// </summary>

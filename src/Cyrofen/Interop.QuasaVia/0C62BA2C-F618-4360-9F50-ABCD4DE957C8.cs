@@ -18,6 +18,9 @@ namespace QuasaVia
     using UCOMITypeInfo = System.Runtime.InteropServices.ComTypes.ITypeInfo;
     using UCOMITypeLib = System.Runtime.InteropServices.ComTypes.ITypeLib;
 
+    [ComImport, Guid("7A000058-8012-4257-B144-A4FA512BA689"), CoClass(typeof(SnapPointsClass))]
+    public interface SnapPoints : VGCore.IVGSnapPoints, System.Collections.IEnumerable {}
+
     /// <summary>
     /// SnapPointsClass
     /// </summary>

@@ -17,6 +17,9 @@ namespace QuasaVia
     using UCOMITypeInfo = System.Runtime.InteropServices.ComTypes.ITypeInfo;
     using UCOMITypeLib = System.Runtime.InteropServices.ComTypes.ITypeLib;
 
+    [ComImport, Guid("7A00009F-8012-4257-B144-A4FA512BA689"), CoClass(typeof(SpreadClass))]
+    public interface Spread : VGCore.IVGSpread {}
+
     /// <summary>
     /// SpreadClass
     /// </summary>

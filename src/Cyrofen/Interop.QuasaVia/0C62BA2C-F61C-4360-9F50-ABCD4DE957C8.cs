@@ -17,6 +17,13 @@ namespace QuasaVia
     using UCOMITypeInfo = System.Runtime.InteropServices.ComTypes.ITypeInfo;
     using UCOMITypeLib = System.Runtime.InteropServices.ComTypes.ITypeLib;
 
+    public interface IDrawStructHyphenationSettings
+    {
+    }
+
+    [ComImport, Guid("7A00005D-8012-4257-B144-A4FA512BA689"), CoClass(typeof(StructHyphenationSettingsClass))]
+    public interface StructHyphenationSettings : VGCore.IVGStructHyphenationSettings {}
+
     /// <summary>
     /// StructHyphenationSettingsClass
     /// </summary>

@@ -1,5 +1,8 @@
 namespace QuasaVia {
 
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0A9F000F-6A30-4FB2-B515-6E646D903999"), System.Runtime.InteropServices.CoClass(typeof(PrintOptionsClass))]
+    public interface PrintOptions : VGCore.IPrnVBAPrintOptions {}
+
     /// Class PrintOptionsClass
     [System.Runtime.InteropServices.Guid("0A9F000F-6A30-4FB2-B515-6E646D903999")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

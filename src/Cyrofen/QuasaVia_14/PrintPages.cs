@@ -1,5 +1,8 @@
 namespace QuasaVia {
 
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0A9F0005-6A30-4FB2-B515-6E646D903999"), System.Runtime.InteropServices.CoClass(typeof(PrintPagesClass))]
+    public interface PrintPages : VGCore.IPrnVBAPrintPages {}
+
     /// Class PrintPagesClass
     [System.Runtime.InteropServices.Guid("0A9F0005-6A30-4FB2-B515-6E646D903999")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

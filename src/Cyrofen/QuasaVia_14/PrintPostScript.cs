@@ -1,5 +1,8 @@
 namespace QuasaVia {
 
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0A9F000B-6A30-4FB2-B515-6E646D903999"), System.Runtime.InteropServices.CoClass(typeof(PrintPostScriptClass))]
+    public interface PrintPostScript : VGCore.IPrnVBAPrintPostScript {}
+
     /// Class PrintPostScriptClass
     [System.Runtime.InteropServices.Guid("0A9F000B-6A30-4FB2-B515-6E646D903999")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -6,6 +6,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using VGCore;
 
+    [ComImport, Guid("7A000066-8012-4257-B144-A4FA512BA689"), CoClass(typeof(SubPathsClass))]
+    public interface SubPaths : VGCore.IVGSubPaths, IEnumerable {}
+
     [ComImport, Guid("7A000066-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SubPathsClass : IDrawSubPaths, SubPaths, IVGSubPaths, IEnumerable
     {

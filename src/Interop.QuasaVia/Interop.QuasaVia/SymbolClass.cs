@@ -5,6 +5,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using VGCore;
 
+    [ComImport, Guid("7A000067-8012-4257-B144-A4FA512BA689"), CoClass(typeof(SymbolClass))]
+    public interface Symbol : VGCore.IVGSymbol {}
+
     [ComImport, Guid("7A000067-8012-4257-B144-A4FA512BA689"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class SymbolClass : IDrawSymbol, Symbol, IVGSymbol
     {

@@ -5,6 +5,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using VGCore;
 
+    [ComImport, Guid("7A000068-8012-4257-B144-A4FA512BA689"), CoClass(typeof(SymbolDefinitionClass))]
+    public interface SymbolDefinition : VGCore.IVGSymbolDefinition {}
+
     [ComImport, Guid("7A000068-8012-4257-B144-A4FA512BA689"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class SymbolDefinitionClass : IDrawSymbolDefinition, SymbolDefinition, IVGSymbolDefinition
     {

@@ -6,6 +6,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using VGCore;
 
+    [ComImport, Guid("7A000069-8012-4257-B144-A4FA512BA689"), CoClass(typeof(SymbolDefinitionsClass))]
+    public interface SymbolDefinitions : VGCore.IVGSymbolDefinitions, IEnumerable {}
+
     [ComImport, Guid("7A000069-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SymbolDefinitionsClass : IDrawSymbolDefinitions, SymbolDefinitions, IVGSymbolDefinitions, IEnumerable
     {

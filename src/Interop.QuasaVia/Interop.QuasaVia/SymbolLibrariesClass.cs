@@ -6,6 +6,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using VGCore;
 
+    [ComImport, Guid("7A00006A-8012-4257-B144-A4FA512BA689"), CoClass(typeof(SymbolLibrariesClass))]
+    public interface SymbolLibraries : VGCore.IVGSymbolLibraries, IEnumerable {}
+
     [ComImport, Guid("7A00006A-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SymbolLibrariesClass : IDrawSymbolLibraries, SymbolLibraries, IVGSymbolLibraries, IEnumerable
     {

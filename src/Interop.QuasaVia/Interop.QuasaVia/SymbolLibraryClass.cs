@@ -5,6 +5,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using VGCore;
 
+    [ComImport, Guid("7A00006B-8012-4257-B144-A4FA512BA689"), CoClass(typeof(SymbolLibraryClass))]
+    public interface SymbolLibrary : VGCore.IVGSymbolLibrary {}
+
     [ComImport, Guid("7A00006B-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SymbolLibraryClass : IDrawSymbolLibrary, SymbolLibrary, IVGSymbolLibrary
     {

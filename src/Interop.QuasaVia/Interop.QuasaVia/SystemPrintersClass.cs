@@ -5,6 +5,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using VGCore;
 
+    [ComImport, Guid("0A9F0001-6A30-4FB2-B515-6E646D903999"), CoClass(typeof(SystemPrintersClass))]
+    public interface SystemPrinters : VGCore.IPrnVBAPrinters {}
+
     [ComImport, Guid("0A9F0001-6A30-4FB2-B515-6E646D903999"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class SystemPrintersClass : IPrnVBAPrinters, SystemPrinters
     {

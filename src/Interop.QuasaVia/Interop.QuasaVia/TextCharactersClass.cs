@@ -6,6 +6,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using VGCore;
 
+    [ComImport, Guid("7A00006D-8012-4257-B144-A4FA512BA689"), CoClass(typeof(TextCharactersClass))]
+    public interface TextCharacters : VGCore.IVGTextCharacters, IEnumerable {}
+
     [ComImport, Guid("7A00006D-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class TextCharactersClass : IDrawTextCharacters, TextCharacters, IVGTextCharacters, IEnumerable
     {

@@ -8,6 +8,9 @@ namespace QuasaVia
     using VGCore;
 
 
+    [ComImport, Guid("7A000052-8012-4257-B144-A4FA512BA689"), CoClass(typeof(SegmentsClass))]
+    public interface Segments : VGCore.IVGSegments, IEnumerable {}
+
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A000052-8012-4257-B144-A4FA512BA689")]

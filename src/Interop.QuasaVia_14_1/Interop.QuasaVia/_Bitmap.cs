@@ -6,6 +6,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("7A000005-8012-4257-B144-A4FA512BA689"), CoClass(typeof(BitmapClass))]
+    public interface Bitmap : VGCore.IVGBitmap {}
+
     [ComImport, TypeLibType((short) 2), Guid("7A000005-8012-4257-B144-A4FA512BA689"), ClassInterface((short) 0)]
     public class BitmapClass : IDrawBitmap, Bitmap, VGCore.IVGBitmap
     {

@@ -5,6 +5,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("7A000006-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ClipboardClass))]
+    public interface Clipboard : VGCore.IVGClipboard {}
+
     [ComImport, Guid("7A000006-8012-4257-B144-A4FA512BA689"), TypeLibType((short) 2), ClassInterface((short) 0)]
     public class ClipboardClass : IDrawClipboard, Clipboard, VGCore.IVGClipboard
     {

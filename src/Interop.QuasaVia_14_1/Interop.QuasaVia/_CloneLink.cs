@@ -5,6 +5,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("7A000007-8012-4257-B144-A4FA512BA689"), CoClass(typeof(CloneLinkClass))]
+    public interface CloneLink : VGCore.IVGCloneLink {}
+
     [Guid("7A000007-8012-4257-B144-A4FA512BA689"), ClassInterface((short) 0), TypeLibType((short) 2), ComImport]
     public class CloneLinkClass : IDrawCloneLink, CloneLink, VGCore.IVGCloneLink
     {

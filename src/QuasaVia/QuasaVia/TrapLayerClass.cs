@@ -4,6 +4,8 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace QuasaVia
 {
+	[ComImport, Guid("0A9F000E-6A30-4FB2-B515-6E646D903999"), CoClass(typeof(TrapLayerClass))]
+	public interface TrapLayer : VGCore.IPrnVBATrapLayer {}
 	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("0A9F000E-6A30-4FB2-B515-6E646D903999"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class TrapLayerClass : VGCore.IPrnVBATrapLayer, TrapLayer
 	{

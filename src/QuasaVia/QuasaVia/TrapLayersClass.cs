@@ -4,6 +4,8 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace QuasaVia
 {
+	[ComImport, Guid("0A9F000D-6A30-4FB2-B515-6E646D903999"), CoClass(typeof(TrapLayersClass))]
+	public interface TrapLayers : VGCore.IPrnVBATrapLayers {}
 	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("0A9F000D-6A30-4FB2-B515-6E646D903999"), ClassInterface(ClassInterfaceType.None)]
 	public class TrapLayersClass : VGCore.IPrnVBATrapLayers, TrapLayers
 	{

@@ -4,6 +4,8 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace QuasaVia
 {
+	[ComImport, Guid("7A000089-8012-4257-B144-A4FA512BA689"), CoClass(typeof(TreeNodeClass))]
+	public interface TreeNode : VGCore.IVGTreeNode {}
 	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("7A000089-8012-4257-B144-A4FA512BA689")]
 	public class TreeNodeClass : IDrawTreeNode, TreeNode, VGCore.IVGTreeNode
 	{

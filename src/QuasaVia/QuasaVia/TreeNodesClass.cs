@@ -5,6 +5,8 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace QuasaVia
 {
+	[ComImport, Guid("7A00008A-8012-4257-B144-A4FA512BA689"), CoClass(typeof(TreeNodesClass))]
+	public interface TreeNodes : VGCore.IVGTreeNodes, IEnumerable {}
 	[ComImport, Guid("7A00008A-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class TreeNodesClass : IDrawTreeNodes, TreeNodes, VGCore.IVGTreeNodes, IEnumerable
 	{

@@ -5,6 +5,8 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace QuasaVia
 {
+	[ComImport, Guid("7A00007B-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ViewsClass))]
+	public interface Views : VGCore.IVGViews, IEnumerable {}
 	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("7A00007B-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None)]
 	public class ViewsClass : IDrawViews, Views, VGCore.IVGViews, IEnumerable
 	{

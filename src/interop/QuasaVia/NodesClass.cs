@@ -5,6 +5,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("7A00003B-8012-4257-B144-A4FA512BA689"), CoClass(typeof(NodesClass))]
+    public interface Nodes : VGCore.IVGNodes, IEnumerable {}
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("7A00003B-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None)]
     public class NodesClass : IDrawNodes, Nodes, VGCore.IVGNodes, IEnumerable
     {

@@ -4,6 +4,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("7A000083-8012-4257-B144-A4FA512BA689"), CoClass(typeof(OLEClass))]
+    public interface OLE : VGCore.IVGOLE {}
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("7A000083-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None)]
     public class OLEClass : IDrawOLE, OLE, VGCore.IVGOLE
     {

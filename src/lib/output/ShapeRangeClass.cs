@@ -5,6 +5,8 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+    [ComImport, Guid("7A000055-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ShapeRangeClass))]
+    public interface ShapeRange : IDrawShapeRange, IEnumerable {}
     [Guid("7A000055-8012-4257-B144-A4FA512BA689")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]

@@ -4,6 +4,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("7A00003D-8012-4257-B144-A4FA512BA689"), CoClass(typeof(OutlineStyleClass))]
+    public interface OutlineStyle : VGCore.IVGOutlineStyle {}
+
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("7A00003D-8012-4257-B144-A4FA512BA689"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class OutlineStyleClass : IDrawOutlineStyle, OutlineStyle, VGCore.IVGOutlineStyle
     {

@@ -5,6 +5,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("7A00003E-8012-4257-B144-A4FA512BA689"), CoClass(typeof(OutlineStylesClass))]
+    public interface OutlineStyles : VGCore.IVGOutlineStyles, IEnumerable {}
+
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("7A00003E-8012-4257-B144-A4FA512BA689")]
     public class OutlineStylesClass : IDrawOutlineStyles, OutlineStyles, VGCore.IVGOutlineStyles, IEnumerable
     {

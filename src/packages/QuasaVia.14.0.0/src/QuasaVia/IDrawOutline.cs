@@ -4,6 +4,9 @@ using System.Runtime.InteropServices;
 namespace QuasaVia
 {
 
+    [ComImport, Guid("398C0038-8583-4382-B9A1-4BDF347594AC")]
+    public interface Outline : IDrawOutline {}
+
     [ComImport]
     [Guid("398C0038-8583-4382-B9A1-4BDF347594AC")]
     [TypeLibType(4176)]
