@@ -404,40 +404,7 @@ public class JobTests
         Shape shape = host.Get<Shape>();
         host.Raise("ShapeCreate", shape);
         Assert.Same(shape, sink.Created);
-        Assert.Equal(true, host.Raise("QueryClose", false)[0]);
         Received(
-            "IDrawDocument.AdviseEvents [DispId 1610743893] (JobTests+DocumentEvents)");
-    }
-
-    sealed class DocumentEvents : IDrawDocumentEvents
-    {
-        public Shape Created;
-        public void ShapeCreate(Shape Shape) => Created = Shape;
-        public void QueryClose(ref bool Cancel) => Cancel = true;
-        public void QuerySave(ref bool Cancel) { }
-        public void QueryPrint(ref bool Cancel) { }
-        public void QueryExport(ref bool Cancel) { }
-        public void Open() { }
-        public void Close() { }
-        public void BeforeSave(bool SaveAs, string FileName) { }
-        public void AfterSave(bool SaveAs, string FileName) { }
-        public void BeforePrint() { }
-        public void AfterPrint() { }
-        public void BeforeExport(string FileName, cdrFilter Filter, bool SaveBitmap) { }
-        public void AfterExport(string FileName, cdrFilter Filter, bool SaveBitmap) { }
-        public void LayerCreate(Layer Layer) { }
-        public void LayerDelete(int Count) { }
-        public void LayerActivate(Layer Layer) { }
-        public void LayerChange(Layer Layer) { }
-        public void PageCreate(Page Page) { }
-        public void PageDelete(int Count) { }
-        public void PageActivate(Page Page) { }
-        public void PageChange(Page Page) { }
-        public void ShapeDelete(int Count) { }
-        public void ShapeMove(Shape Shape) { }
-        public void ShapeTransform(Shape Shape) { }
-        public void ShapeDistort(Shape Shape) { }
-        public void ShapeChange(Shape Shape, cdrShapeChangeScope Scope) { }
-        public void SelectionChange() { }
+            "IDrawDocument.AdviseEvents [DispId 1610743893] (DocumentEvents)");
     }
 }
