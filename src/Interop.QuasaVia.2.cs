@@ -5,6 +5,7 @@ namespace QuasaVia
     
     [ComImport, Guid("7A000098-8012-4257-B144-A4FA512BA689"), CoClass(typeof(HatchLibraryClass))]
     public interface HatchLibrary : VGCore.IVGHatchLibrary {}
+
     [ComImport, Guid("7A000098-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class HatchLibraryClass : IDrawHatchLibrary, HatchLibrary, VGCore.IVGHatchLibrary
     {
@@ -21,6 +22,7 @@ namespace QuasaVia
     
     [ComImport, Guid("7A000096-8012-4257-B144-A4FA512BA689"), CoClass(typeof(HatchPatternClass))]
     public interface HatchPattern : VGCore.IVGHatchPattern {}
+
     [ComImport, Guid("7A000096-8012-4257-B144-A4FA512BA689"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class HatchPatternClass : IDrawHatchPattern, HatchPattern, VGCore.IVGHatchPattern
     {
@@ -56,6 +58,7 @@ namespace QuasaVia
     
     [ComImport, Guid("7A000095-8012-4257-B144-A4FA512BA689"), CoClass(typeof(HatchPatternsClass))]
     public interface HatchPatterns : VGCore.IVGHatchPatterns, System.Collections.IEnumerable {}
+
     [ComImport, Guid("7A000095-8012-4257-B144-A4FA512BA689"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class HatchPatternsClass : IDrawHatchPatterns, HatchPatterns, VGCore.IVGHatchPatterns, System.Collections.IEnumerable
     {

@@ -327,6 +327,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("7A00004B-8012-4257-B144-A4FA512BA689"), CoClass(typeof(PropertiesClass))]
     public interface Properties : VGCore.IVGProperties, System.Collections.IEnumerable {}
+
     /// <summary>
     /// PropertiesClass Coclass
     /// </summary>

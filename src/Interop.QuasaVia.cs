@@ -11,6 +11,7 @@ namespace QuasaVia
     
     [ComImport, Guid("7A000092-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ColorProfileClass))]
     public interface ColorProfile : VGCore.IVGColorProfile {}
+
     [TypeLibType(((short)(2)))]
     [Guid("7A000092-8012-4257-B144-A4FA512BA689")]
     [ClassInterface(((short)(0)))]
@@ -74,6 +75,7 @@ namespace QuasaVia
     
     [ComImport, Guid("7A000093-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ColorProfilesClass))]
     public interface ColorProfiles : VGCore.IVGColorProfiles, IEnumerable {}
+
     [TypeLibType(((short)(2)))]
     [Guid("7A000093-8012-4257-B144-A4FA512BA689")]
     [ClassInterface(((short)(0)))]
@@ -134,6 +136,7 @@ namespace QuasaVia
     
     [ComImport, Guid("7A000009-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ColorsClass))]
     public interface Colors : VGCore.IVGColors, IEnumerable {}
+
     [TypeLibType(((short)(2)))]
     [ClassInterface(((short)(0)))]
     [Guid("7A000009-8012-4257-B144-A4FA512BA689")]
@@ -194,6 +197,7 @@ namespace QuasaVia
     
     [ComImport, Guid("7A00000B-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ComponentsClass))]
     public interface Components : VGCore.IVGComponents, IEnumerable {}
+
     [TypeLibType(((short)(2)))]
     [ClassInterface(((short)(0)))]
     [Guid("7A00000B-8012-4257-B144-A4FA512BA689")]

@@ -135,6 +135,7 @@ namespace QuasaVia
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398c0096-8583-4382-b9a1-4bdf347594ac")]
     public interface TextRanges : IDrawTextRanges {}
+
     [System.Runtime.InteropServices.Guid("398c0096-8583-4382-b9a1-4bdf347594ac")]
     [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
     [System.Runtime.InteropServices.ComImport()]
@@ -156,6 +157,7 @@ namespace QuasaVia
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398c0086-8583-4382-b9a1-4bdf347594ac")]
     public interface TextTabPosition : IDrawTextTabPosition {}
+
     [System.Reflection.DefaultMember("Position")]
     [System.Runtime.InteropServices.Guid("398c0086-8583-4382-b9a1-4bdf347594ac")]
     [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
@@ -211,6 +213,7 @@ namespace QuasaVia
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398c0064-8583-4382-b9a1-4bdf347594ac")]
     public interface TextureFill : IDrawTextureFill {}
+
     [System.Runtime.InteropServices.Guid("398c0064-8583-4382-b9a1-4bdf347594ac")]
     [System.Runtime.InteropServices.TypeLibType(((short)(4176)))]
     [System.Runtime.InteropServices.ComImport()]
@@ -242,6 +245,7 @@ namespace QuasaVia
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398c0093-8583-4382-b9a1-4bdf347594ac")]
     public interface TraceSettings : IDrawTraceSettings {}
+
     [System.Runtime.InteropServices.Guid("398c0093-8583-4382-b9a1-4bdf347594ac")]
     [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
     [System.Runtime.InteropServices.ComImport()]

@@ -7,6 +7,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("7A00007F-8012-4257-B144-A4FA512BA689"), CoClass(typeof(WorkspacesClass))]
     public interface Workspaces : VGCore.IVGWorkspaces, IEnumerable {}
+
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A00007F-8012-4257-B144-A4FA512BA689")]
     [ComImport()]

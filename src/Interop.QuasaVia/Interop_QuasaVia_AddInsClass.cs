@@ -6,6 +6,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("7A000085-8012-4257-B144-A4FA512BA689"), CoClass(typeof(AddInsClass))]
     public interface AddIns : VGCore.IVGAddins {}
+
     /// <summary>
     /// <para>Represents a property for controlling the lifetime of a VGAddins object.</para>
     /// <para>Object Hierarchy: <see cref="QuasaVia.AddInsClass">AddIns</see> > AddIn</para>

@@ -6,6 +6,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("7A000084-8012-4257-B144-A4FA512BA689"), CoClass(typeof(AddinHookClass))]
     public interface AddinHook : VGCore.IVGAddinHook, DIVGAddinHookEvents_Event {}
+
     /// <summary>
     /// <para>Represents a member of the active add-in.</para>
     /// <para>Object Hierarchy: VGCore > [AddIns] > AddIn > Attach</para>

@@ -5,6 +5,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("7A000087-8012-4257-B144-A4FA512BA689"), CoClass(typeof(AppStatusClass))]
     public interface AppStatus : VGCore.IVGAppStatus {}
+
     /// <summary>
     /// <para>This AppStatus object provides access to the progress bar while the macro is executing.  Use the BeginProgress method or UpdateProgress method to set the position of the progress indicator in the bar.  Use the EndProgress method immediately after you have completed the operation being reported by the progress bar.</para>
     /// <para>Object Hierarchy: <see cref="QuasaVia.AppStatus">AppStatus</see></para>

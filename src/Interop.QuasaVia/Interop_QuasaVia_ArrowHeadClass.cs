@@ -6,6 +6,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("7A000003-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ArrowHeadClass))]
     public interface ArrowHead : VGCore.IVGArrowHead {}
+
     /// <summary>
     /// <para>Represents a property to edit an arrowhead, constructs to put the outline of the arrowhead, and copies the arrowhead to another document.</para>
     /// <para>Object Hierarchy: VGCore > ArrowHeads > <see cref="QuasaVia.ArrowHeadClass">ArrowHead</see></para>

@@ -6,6 +6,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("7A000004-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ArrowHeadsClass))]
     public interface ArrowHeads : VGCore.IVGArrowHeads, System.Collections.IEnumerable {}
+
     /// <summary>
     /// <para>Represents a collection of arrowheads.</para>
     /// <para>Object Hierarchy: VGCore > <see cref="QuasaVia.ArrowHeadsClass">ArrowHeads</see></para>

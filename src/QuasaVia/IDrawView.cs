@@ -5,6 +5,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("398C006A-8583-4382-B9A1-4BDF347594AC")]
     public interface View : IDrawView {}
+
     [ComImportAttribute()]
     [GuidAttribute("398C006A-8583-4382-B9A1-4BDF347594AC")]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

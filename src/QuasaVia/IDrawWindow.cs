@@ -5,6 +5,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("398C006C-8583-4382-B9A1-4BDF347594AC")]
     public interface Window : IDrawWindow {}
+
     [ComImportAttribute()]
     [GuidAttribute("398C006C-8583-4382-B9A1-4BDF347594AC")]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

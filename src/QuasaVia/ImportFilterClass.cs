@@ -5,6 +5,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("7A000082-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ImportFilterClass))]
     public interface ImportFilter : VGCore.ICyrofenImportFilter {}
+
     [GuidAttribute("7A000082-8012-4257-B144-A4FA512BA689")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]

@@ -5,6 +5,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("7A000038-8012-4257-B144-A4FA512BA689"), CoClass(typeof(LayersClass))]
     public interface Layers : VGCore.IVGLayers, System.Collections.IEnumerable {}
+
     [GuidAttribute("7A000038-8012-4257-B144-A4FA512BA689")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]

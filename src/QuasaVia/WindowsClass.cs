@@ -8,6 +8,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("7A00007D-8012-4257-B144-A4FA512BA689"), CoClass(typeof(WindowsClass))]
     public interface Windows : VGCore.IVGWindows, IEnumerable {}
+
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A00007D-8012-4257-B144-A4FA512BA689")]
     [ComImport()]

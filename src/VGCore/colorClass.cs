@@ -5,6 +5,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("7A000008-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ColorClass))]
     public interface Color : VGCore.IVGColor {}
+
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7A000008-8012-4257-B144-A4FA512BA689")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]

@@ -15,6 +15,7 @@ namespace QuasaVia {
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C0083-8583-4382-B9A1-4BDF347594AC")]
     public interface Duotone : IDrawDuotone {}
+
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("398C0083-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
@@ -49,6 +50,7 @@ namespace QuasaVia {
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C0085-8583-4382-B9A1-4BDF347594AC")]
     public interface DuotoneInk : IDrawDuotoneInk {}
+
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("398C0085-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
@@ -129,6 +131,7 @@ namespace QuasaVia {
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C0019-8583-4382-B9A1-4BDF347594AC")]
     public interface Effect : IDrawEffect {}
+
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("398C0019-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
@@ -146,6 +149,7 @@ namespace QuasaVia {
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C001A-8583-4382-B9A1-4BDF347594AC")]
     public interface EffectBlend : IDrawEffectBlend {}
+
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("398C001A-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
@@ -191,6 +195,7 @@ namespace QuasaVia {
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C001F-8583-4382-B9A1-4BDF347594AC")]
     public interface EffectEnvelope : IDrawEffectEnvelope {}
+
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("398C001F-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
@@ -220,6 +225,7 @@ namespace QuasaVia {
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C0020-8583-4382-B9A1-4BDF347594AC")]
     public interface EffectExtrude : IDrawEffectExtrude {}
+
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("398C0020-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]

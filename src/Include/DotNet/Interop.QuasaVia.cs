@@ -3,6 +3,7 @@ namespace QuasaVia {
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0A9F0006-6A30-4FB2-B515-6E646D903999"), System.Runtime.InteropServices.CoClass(typeof(PrintSettingsClass))]
     public interface PrintSettings : VGCore.IPrnVBAPrintSettings {}
+
     /// <summary>
     ///A coclass that exposes the PrintSettings interface
     ///</summary>
@@ -249,6 +250,7 @@ namespace QuasaVia {
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0A9F000C-6A30-4FB2-B515-6E646D903999"), System.Runtime.InteropServices.CoClass(typeof(PrintTrappingClass))]
     public interface PrintTrapping : VGCore.IPrnVBAPrintTrapping {}
+
     /// <summary>
     ///A coclass that exposes the PrintTrapping interface
     ///</summary>
@@ -388,6 +390,7 @@ namespace QuasaVia {
     
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0A9F0002-6A30-4FB2-B515-6E646D903999"), System.Runtime.InteropServices.CoClass(typeof(PrinterClass))]
     public interface Printer : VGCore.IPrnVBAPrinter {}
+
     /// <summary>
     ///A coclass that exposes the Printer interface
     ///</summary>

@@ -4,6 +4,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("398C002B-8583-4382-B9A1-4BDF347594AC")]
     public interface Fill : IDrawFill {}
+
     [System.Runtime.InteropServices.GuidAttribute("398C002B-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]

@@ -4,6 +4,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("398C002F-8583-4382-B9A1-4BDF347594AC")]
     public interface FountainFill : IDrawFountainFill {}
+
     [System.Runtime.InteropServices.GuidAttribute("398C002F-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]

@@ -4,6 +4,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("398C008C-8583-4382-B9A1-4BDF347594AC")]
     public interface HatchFill : IDrawHatchFill {}
+
     [System.Runtime.InteropServices.GuidAttribute("398C008C-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]

@@ -7,6 +7,7 @@ namespace QuasaVia {
     
     [ComImport, Guid("7A000065-8012-4257-B144-A4FA512BA689"), CoClass(typeof(SubPathClass))]
     public interface SubPath : VGCore.IVGSubPath {}
+
     [GuidAttribute("7A000065-8012-4257-B144-A4FA512BA689")]
     [ComImportAttribute()]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
