@@ -1,10 +1,12 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Runtime.InteropServices;
 using QuasaVia;
 using Xunit;
 
-public class CoClassTests
+public class DeclarationTests
 {
     static readonly Type[] LibraryTypes = typeof(CurveClass).Assembly.GetTypes();
 
@@ -24,4 +26,19 @@ public class CoClassTests
         Func<Curve> createCurve = () => new Curve();   // compiles to CurveClass; running it needs Windows' COM
         Assert.NotNull(createCurve);
     }
+
+    // QuasaVia dispatches by DispId: within an interface one DispId names one member (a property's get and set share it).
+    [Fact]
+    public void NoTwoMembersOfAnInterfaceShareADispId()
+    {
+        foreach (var x in LibraryTypes.Where(t => t.IsInterface))
+        {
+            var members = x.GetMethods().Select(m => (Name: Regex.Replace(m.Name, "^[gs]et_", ""), Id: DispId(x, m))).Where(m => m.Id != null);
+            foreach (var shared in members.GroupBy(m => m.Id).Where(g => g.Select(m => m.Name).Distinct().Count() > 1))
+                Assert.Fail($"{x.Name}: DispId {shared.Key} names {string.Join(", ", shared.Select(m => m.Name))}");
+        }
+    }
+
+    static int? DispId(Type x, MethodInfo m) =>
+        ((DispIdAttribute)m.GetCustomAttribute(typeof(DispIdAttribute)) ?? x.GetProperties().FirstOrDefault(p => p.GetMethod == m || p.SetMethod == m)?.GetCustomAttribute<DispIdAttribute>())?.Value;
 }
