@@ -25,7 +25,7 @@ namespace QuasaVia.StandIn
         public override string ToString() =>
             $"{Interface.Name}.{Member} [{(DispId.HasValue ? "DispId " + DispId : "no DispId")}] ({string.Join(", ", Arguments.Select(Show))})";
 
-        static string Show(object a) => a is string s ? "\"" + s + "\"" : a == null ? "null" : RemotingServices.IsTransparentProxy(a) ? "<" + ((Host.Object)RemotingServices.GetRealProxy(a)).Type.Name + ">" : Convert.ToString(a, CultureInfo.InvariantCulture);
+        static string Show(object a) => a is string s ? "\"" + s + "\"" : a == null ? "null" : RemotingServices.IsTransparentProxy(a) ? "<" + ((Host.StandInObject)RemotingServices.GetRealProxy(a)).Type.Name + ">" : Convert.ToString(a, CultureInfo.InvariantCulture);
     }
 
     public sealed class Activation
@@ -53,7 +53,7 @@ namespace QuasaVia.StandIn
         }
 
         // Any other object of the library that QuasaVia hands out.
-        public T Get<T>() where T : class => (T)new Object(this, typeof(T)).GetTransparentProxy();
+        public T Get<T>() where T : class => (T)new StandInObject(this, typeof(T)).GetTransparentProxy();
 
         // QuasaVia's side of an event: calls the handlers added for it and the sinks that have the method.
         public object[] Raise(string eventName, params object[] args)
@@ -72,13 +72,13 @@ namespace QuasaVia.StandIn
             foreach (var c in Calls) output.WriteLine(c);
         }
 
-        internal sealed class Object : RealProxy, IRemotingTypeInfo
+        internal sealed class StandInObject : RealProxy, IRemotingTypeInfo
         {
             readonly Host host;
             public readonly Type Type;
             readonly Dictionary<string, object> properties = new Dictionary<string, object>();
 
-            public Object(Host host, Type type) : base(type)
+            public StandInObject(Host host, Type type) : base(type)
             {
                 this.host = host;
                 Type = type;
@@ -130,7 +130,7 @@ namespace QuasaVia.StandIn
             }
 
             object Answer(Type type) =>
-                type.IsInterface ? new Object(host, type).GetTransparentProxy()
+                type.IsInterface ? new StandInObject(host, type).GetTransparentProxy()
                 : type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type)
                 : null;
 
