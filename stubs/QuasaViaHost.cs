@@ -9,6 +9,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
@@ -40,8 +41,8 @@ namespace QuasaVia.StandIn
     {
         public readonly List<Call> Calls = new List<Call>();
         public readonly List<Activation> Activations = new List<Activation>();
-        readonly List<KeyValuePair<string, Delegate>> handlers = new List<KeyValuePair<string, Delegate>>();
-        readonly List<object> sinks = new List<object>();
+        readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
+        int lastCookie;
 
         // What `new X()` asks COM for: the class that X's [CoClass] names, by the CLSID of its [Guid].
         public T Create<T>() where T : class
@@ -55,12 +56,10 @@ namespace QuasaVia.StandIn
         // Any other object of the library that QuasaVia hands out.
         public T Get<T>() where T : class => (T)new StandInObject(this, typeof(T)).GetTransparentProxy();
 
-        // QuasaVia's side of an event: calls the handlers added for it and the sinks that have the method.
+        // QuasaVia's side of an event: calls the sinks passed to it or advised to its connection points that have the method.
         public object[] Raise(string eventName, params object[] args)
         {
-            foreach (var h in handlers.Where(h => h.Key == eventName).ToList())
-                h.Value.DynamicInvoke(args);
-            foreach (var sink in sinks.ToList())
+            foreach (var sink in sinks.Values.ToList())
                 foreach (var m in sink.GetType().GetInterfaces().SelectMany(i => i.GetMethods()).Where(m => m.Name == eventName).Take(1))
                     m.Invoke(sink, args);
             return args;
@@ -77,6 +76,7 @@ namespace QuasaVia.StandIn
             readonly Host host;
             public readonly Type Type;
             readonly Dictionary<string, object> properties = new Dictionary<string, object>();
+            readonly Dictionary<Type, object> eventProviders = new Dictionary<Type, object>();
 
             public StandInObject(Host host, Type type) : base(type)
             {
@@ -99,17 +99,27 @@ namespace QuasaVia.StandIn
 
                 var property = method.DeclaringType.GetProperties().FirstOrDefault(p => p.GetMethod == method || p.SetMethod == method);
                 var ev = method.DeclaringType.GetEvents().FirstOrDefault(e => e.AddMethod == method || e.RemoveMethod == method);
+                // The runtime's part: an event of a COM event interface goes to the provider it names, which QuasaVia never sees.
+                var eventInterface = ev == null ? null : method.DeclaringType.GetCustomAttribute<ComEventInterfaceAttribute>();
+                if (eventInterface != null)
+                {
+                    if (!eventProviders.TryGetValue(method.DeclaringType, out var provider))
+                        eventProviders[method.DeclaringType] = provider = Activator.CreateInstance(eventInterface.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { GetTransparentProxy() }, null);
+                    method.Invoke(provider, args);
+                    return new ReturnMessage(null, args, args.Length, call.LogicalCallContext, call);
+                }
                 var dispId = method.GetCustomAttribute<DispIdAttribute>() ?? ((MemberInfo)property ?? ev)?.GetCustomAttribute<DispIdAttribute>();
-                host.Calls.Add(new Call { Interface = method.DeclaringType, Member = method.Name, DispId = dispId?.Value, Arguments = args });
+                host.Calls.Add(new Call { Interface = method.DeclaringType, Member = method.Name, DispId = dispId?.Value, Arguments = (object[])args.Clone() });
 
                 object result = null;
                 var isGet = method.Name.StartsWith("get_");
                 var isSet = method.Name.StartsWith("set_");
-                if (ev != null)
-                {
-                    var entry = new KeyValuePair<string, Delegate>(ev.Name, (Delegate)args[0]);
-                    if (method == ev.AddMethod) host.handlers.Add(entry); else host.handlers.Remove(entry);
-                }
+                if (method.DeclaringType == typeof(IConnectionPointContainer))
+                    args[1] = new StandInObject(host, typeof(IConnectionPoint)).GetTransparentProxy();
+                else if (method.DeclaringType == typeof(IConnectionPoint) && method.Name == "Advise")
+                    host.sinks.Add((int)(args[1] = ++host.lastCookie), args[0]);
+                else if (method.DeclaringType == typeof(IConnectionPoint) && method.Name == "Unadvise")
+                    host.sinks.Remove((int)args[0]);
                 else if (isGet || isSet)
                 {
                     var index = isSet ? args.Take(args.Length - 1) : args;
@@ -123,7 +133,7 @@ namespace QuasaVia.StandIn
                     var parameters = method.GetParameters();
                     for (int i = 0; i < args.Length; i++)
                         if (parameters[i].ParameterType.IsInterface && args[i] != null && !RemotingServices.IsTransparentProxy(args[i]))
-                            host.sinks.Add(args[i]);
+                            host.sinks.Add(++host.lastCookie, args[i]);
                     result = Answer(method.ReturnType);
                 }
                 return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);

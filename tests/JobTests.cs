@@ -383,7 +383,10 @@ public class JobTests
         hook.set_Index(7);
         Assert.Equal(7, hook.get_Index());
         int executed = 0;
-        hook.Execute += () => executed++;
+        DIVGAddinHookEvents_ExecuteEventHandler handler = () => executed++;
+        hook.Execute += handler;
+        host.Raise("Execute");
+        hook.Execute -= handler;
         host.Raise("Execute");
         Assert.Equal(1, executed);
         addIns.Detach(hook);
@@ -391,8 +394,33 @@ public class JobTests
             "IVGAddins.Attach [DispId 4] (0, null)",
             "IVGAddinHook.set_Index [DispId 4] (7)",
             "IVGAddinHook.get_Index [DispId 4] ()",
-            "DIVGAddinHookEvents_Event.add_Execute [no DispId] (QuasaVia.DIVGAddinHookEvents_ExecuteEventHandler)",
+            $"IConnectionPointContainer.FindConnectionPoint [no DispId] ({typeof(VGCore.DIVGAddinHookEvents).GUID}, null)",
+            "IConnectionPoint.Advise [no DispId] (QuasaVia.DIVGAddinHookEvents_SinkHelper, 0)",
+            "IConnectionPoint.Unadvise [no DispId] (1)",
             "IVGAddins.Detach [DispId 5] (<IVGAddinHook>)");
+    }
+
+    [Fact]
+    public void HookHandlersShareOneConnectionPointWithASinkEach()
+    {
+        AddinHook hook = host.Get<AddinHook>();
+        VGCore.IVGShape created = null;
+        int executed = 0;
+        DIVGAddinHookEvents_ExecuteEventHandler execute = () => executed++;
+        hook.ShapeCreated += shape => created = shape;
+        hook.Execute += execute;
+        hook.Execute -= () => executed += 10;
+        hook.Execute -= execute;
+        Shape newShape = host.Get<Shape>();
+        host.Raise("ShapeCreated", newShape);
+        host.Raise("Execute");
+        Assert.Same(newShape, created);
+        Assert.Equal(0, executed);
+        Received(
+            $"IConnectionPointContainer.FindConnectionPoint [no DispId] ({typeof(VGCore.DIVGAddinHookEvents).GUID}, null)",
+            "IConnectionPoint.Advise [no DispId] (QuasaVia.DIVGAddinHookEvents_SinkHelper, 0)",
+            "IConnectionPoint.Advise [no DispId] (QuasaVia.DIVGAddinHookEvents_SinkHelper, 0)",
+            "IConnectionPoint.Unadvise [no DispId] (2)");
     }
 
     [Fact]

@@ -1069,6 +1069,13 @@ namespace VGCore
         IPrnVBATrapLayer get_Item([In] int Index);
     }
 
+    public interface DIVGAddinHookEvents
+    {
+        void Execute();
+        void New([In()][MarshalAs(UnmanagedType.Interface)] IVGDocument NewDocument);
+        void ShapeCreated([In()][MarshalAs(UnmanagedType.Interface)] IVGShape NewShape);
+    }
+
     public interface IVGAddinHook
     {
         [DispIdAttribute(1)]
