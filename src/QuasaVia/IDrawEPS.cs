@@ -1,0 +1,13 @@
+namespace QuasaVia {
+
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("398C0092-8583-4382-B9A1-4BDF347594AC")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IDrawEPS {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743812)]
+        void ResetCropEnvelope();
+    }
+}
