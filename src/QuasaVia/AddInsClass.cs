@@ -14,7 +14,7 @@ namespace QuasaVia {
     [GuidAttribute("7A000085-8012-4257-B144-A4FA512BA689")]
     [ComImportAttribute()]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class AddInsClass : VGCore.IVGAddins, AddIns, VGCore.IVGAddinHookEvents {
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialNameAttribute()]
@@ -61,7 +61,7 @@ namespace QuasaVia {
         ///
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispIdAttribute(5)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void Detach(
                 [In()] [MarshalAs(UnmanagedType.Interface)] VGCore.IVGAddinHook pAddinHook);
         
@@ -72,7 +72,7 @@ namespace QuasaVia {
         ///
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispIdAttribute(6)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void DetachAll();
         
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -14,7 +14,7 @@ namespace QuasaVia {
     [GuidAttribute("7A000084-8012-4257-B144-A4FA512BA689")]
     [ComImportAttribute()]
     [ComSourceInterfacesAttribute("VGCore.DIVGAddinHookEvents, Interop.VGCore, Version=14.0.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class AddinHookClass : VGCore.IVGAddinHook, AddinHook, DIVGAddinHookEvents_Event {
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -37,7 +37,7 @@ namespace QuasaVia {
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialNameAttribute()]
         [DispIdAttribute(3)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void set_Filter(
                 [In()] VGCore.cdrAddinFilter pReturn);
         
@@ -49,7 +49,7 @@ namespace QuasaVia {
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialNameAttribute()]
         [DispIdAttribute(4)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void set_Index(
                 [In()] int pReturn);
         

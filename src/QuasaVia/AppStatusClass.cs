@@ -13,7 +13,7 @@ namespace QuasaVia {
     [GuidAttribute("7A000087-8012-4257-B144-A4FA512BA689")]
     [ComImportAttribute()]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class AppStatusClass : QuasaVia.IDrawAppStatus, QuasaVia.AppStatus, VGCore.IVGAppStatus {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -14,7 +14,7 @@ namespace QuasaVia {
     [GuidAttribute("7A000003-8012-4257-B144-A4FA512BA689")]
     [ComImportAttribute()]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class ArrowHeadClass : QuasaVia.IDrawArrowHead, QuasaVia.ArrowHead, VGCore.IVGArrowHead {
         /// <summary>
         /// <para>Copies an arrowhead to another document.</para>

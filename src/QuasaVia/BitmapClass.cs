@@ -9,7 +9,7 @@ namespace QuasaVia
     [ComImport, Guid("7A000005-8012-4257-B144-A4FA512BA689"), CoClass(typeof(BitmapClass))]
     public interface Bitmap : VGCore.IVGBitmap {}
 
-    [ComImport, TypeLibType((short) 2), Guid("7A000005-8012-4257-B144-A4FA512BA689"), ClassInterface((short) 0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("7A000005-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None)]
     public class BitmapClass : IDrawBitmap, Bitmap, VGCore.IVGBitmap
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020007)]

@@ -8,7 +8,7 @@ namespace QuasaVia
     [ComImport, Guid("7A000006-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ClipboardClass))]
     public interface Clipboard : VGCore.IVGClipboard {}
 
-    [ComImport, Guid("7A000006-8012-4257-B144-A4FA512BA689"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("7A000006-8012-4257-B144-A4FA512BA689"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class ClipboardClass : IDrawClipboard, Clipboard, VGCore.IVGClipboard
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020004)]

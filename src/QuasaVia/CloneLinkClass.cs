@@ -8,7 +8,7 @@ namespace QuasaVia
     [ComImport, Guid("7A000007-8012-4257-B144-A4FA512BA689"), CoClass(typeof(CloneLinkClass))]
     public interface CloneLink : VGCore.IVGCloneLink {}
 
-    [Guid("7A000007-8012-4257-B144-A4FA512BA689"), ClassInterface((short) 0), TypeLibType((short) 2), ComImport]
+    [Guid("7A000007-8012-4257-B144-A4FA512BA689"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class CloneLinkClass : IDrawCloneLink, CloneLink, VGCore.IVGCloneLink
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6002000d)]

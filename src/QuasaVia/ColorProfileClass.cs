@@ -12,9 +12,9 @@ namespace QuasaVia
     [ComImport, Guid("7A000092-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ColorProfileClass))]
     public interface ColorProfile : VGCore.IVGColorProfile {}
 
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("7A000092-8012-4257-B144-A4FA512BA689")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [DefaultMember("Name")]
     [ComImport()]
     public class ColorProfileClass : IDrawColorProfile, ColorProfile, IVGColorProfile

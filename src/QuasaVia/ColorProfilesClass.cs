@@ -12,9 +12,9 @@ namespace QuasaVia
     [ComImport, Guid("7A000093-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ColorProfilesClass))]
     public interface ColorProfiles : VGCore.IVGColorProfiles, IEnumerable {}
 
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("7A000093-8012-4257-B144-A4FA512BA689")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class ColorProfilesClass : IDrawColorProfiles, ColorProfiles, IVGColorProfiles, IEnumerable
     {

@@ -12,8 +12,8 @@ namespace QuasaVia
     [ComImport, Guid("7A000009-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ColorsClass))]
     public interface Colors : VGCore.IVGColors, IEnumerable {}
 
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A000009-8012-4257-B144-A4FA512BA689")]
     [ComImport()]
     public class ColorsClass : IDrawColors, Colors, IVGColors, IEnumerable

@@ -9,8 +9,8 @@ namespace QuasaVia
     using VGCore;
     
     
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A00000A-8012-4257-B144-A4FA512BA689")]
     [ComImport()]
     public class ComponentClass : IVGComponent, VGCore.Component

@@ -12,8 +12,8 @@ namespace QuasaVia
     [ComImport, Guid("7A00000B-8012-4257-B144-A4FA512BA689"), CoClass(typeof(ComponentsClass))]
     public interface Components : VGCore.IVGComponents, IEnumerable {}
 
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A00000B-8012-4257-B144-A4FA512BA689")]
     [ComImport()]
     public class ComponentsClass : IDrawComponents, Components, IVGComponents, IEnumerable

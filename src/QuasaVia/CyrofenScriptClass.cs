@@ -5,7 +5,7 @@ namespace QuasaVia
 {
 	[ComImport, Guid("1270147A-F695-4A64-8636-A1E2112ACD3B"), CoClass(typeof(CyrofenScriptClass))]
 	public interface CyrofenScript : IDrawAutomate {}
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("1270147A-F695-4A64-8636-A1E2112ACD3B")]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]

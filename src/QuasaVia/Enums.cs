@@ -1206,7 +1206,7 @@ namespace QuasaVia
         cdrImportResample = 2,
     }
 
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public enum cdrImportTableOutline
     {
         cdrImportNoOutline = 0,
@@ -1837,7 +1837,7 @@ namespace QuasaVia
         cdrTexturePropertyColorCMYK = 3,
     }
 
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public enum cdrThumbnailSize
     {
         cdrNoThumbnail = 0,

@@ -4,7 +4,7 @@ namespace QuasaVia
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [TypeLibType(4176), Guid("398C0004-8583-4382-B9A1-4BDF347594AC")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("398C0004-8583-4382-B9A1-4BDF347594AC")]
     [ComImport]
     public interface IDrawArrowHead
     {

@@ -1,7 +1,7 @@
 namespace QuasaVia {
 
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("398C0018-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDrawDocuments : System.Collections.IEnumerable {

@@ -4,7 +4,7 @@ namespace QuasaVia {
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C0085-8583-4382-B9A1-4BDF347594AC")]
     public interface DuotoneInk : IDrawDuotoneInk {}
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("398C0085-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDrawDuotoneInk {

@@ -4,7 +4,7 @@ namespace QuasaVia {
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C001F-8583-4382-B9A1-4BDF347594AC")]
     public interface EffectEnvelope : IDrawEffectEnvelope {}
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("398C001F-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDrawEffectEnvelope {
@@ -19,7 +19,7 @@ namespace QuasaVia {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743818)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         bool CreateFrom([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] QuasaVia.Shape Shape);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace QuasaVia {
 
     [System.Runtime.InteropServices.GuidAttribute("398C002B-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IDrawFill {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743819)]
@@ -54,12 +54,12 @@ namespace QuasaVia {
         HatchFill ApplyHatchFill([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] string LibraryName, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.InAttribute()] object HatchNameOrIndex, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.InAttribute()] Color BackColor = null, [System.Runtime.InteropServices.InAttribute()] bool TransformWithShape = false, [System.Runtime.InteropServices.InAttribute()] bool ScaleLinesWithShape = false, [System.Runtime.InteropServices.InAttribute()] bool UseWorldCoordinates = false, [System.Runtime.InteropServices.InAttribute()] double FillScale = 0, [System.Runtime.InteropServices.InAttribute()] double LineScale = 0, [System.Runtime.InteropServices.InAttribute()] double FillAngle = 0, [System.Runtime.InteropServices.InAttribute()] double FillSkew = 0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743834)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string ToString();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743835)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool StringAssign([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] string FillString);
     }
 }

@@ -4,7 +4,7 @@ namespace QuasaVia {
     
     [System.Runtime.InteropServices.GuidAttribute("398C0032-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IDrawGuide {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743810)]

@@ -7,7 +7,7 @@ namespace QuasaVia
 
     [ComImport]
     [Guid("398C0034-8583-4382-B9A1-4BDF347594AC")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDrawLayers : IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -9,7 +9,7 @@ namespace QuasaVia
 
     [ComImport]
     [Guid("398C0035-8583-4382-B9A1-4BDF347594AC")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDrawNode
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

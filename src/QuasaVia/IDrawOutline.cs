@@ -9,7 +9,7 @@ namespace QuasaVia
 
     [ComImport]
     [Guid("398C0038-8583-4382-B9A1-4BDF347594AC")]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDrawOutline
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -34,11 +34,11 @@ namespace QuasaVia
         bool CompareWith([In][MarshalAs(UnmanagedType.Interface)] Outline Outline);
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(0x0001))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(1610743843)]
         new string ToString();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(0x0001))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(1610743844)]
         bool StringAssign([In][MarshalAs(UnmanagedType.BStr)] string OutlineString);
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,7 +6,7 @@ namespace QuasaVia
 
     [ComImport]
     [Guid("398C0039-8583-4382-B9A1-4BDF347594AC")]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDrawOutlineStyle
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace QuasaVia
 
     [ComImport]
     [Guid("398C0088-8583-4382-B9A1-4BDF347594AC")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Index")]
     public interface IDrawPSScreenOptions
     {

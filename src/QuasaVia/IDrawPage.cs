@@ -5,7 +5,7 @@ namespace QuasaVia
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C003B-8583-4382-B9A1-4BDF347594AC")]
     public interface Page : IDrawPage {}
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("398C003B-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDrawPage

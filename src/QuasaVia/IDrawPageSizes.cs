@@ -2,7 +2,7 @@ namespace QuasaVia
 {
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4176)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("398C003E-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDrawPageSizes : System.Collections.IEnumerable

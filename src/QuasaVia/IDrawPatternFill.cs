@@ -5,7 +5,7 @@ namespace QuasaVia
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("398C0043-8583-4382-B9A1-4BDF347594AC")]
     public interface PatternFill : IDrawPatternFill {}
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4176)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("398C0043-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDrawPatternFill

@@ -26,10 +26,10 @@ namespace QuasaVia
         void Description([In] int Index, [MarshalAs(UnmanagedType.BStr)] out string Name, out int ID);
 
         [DispId(0x60020009)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void PutFile([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] int ID, [In] [MarshalAs(UnmanagedType.BStr)] string FileName);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x6002000a)]
         void GetFile([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] int ID, [In] [MarshalAs(UnmanagedType.BStr)] string FileName);
 

@@ -8,7 +8,7 @@ namespace QuasaVia
     public interface Shape : IDrawShape {}
     [ComImport]
     [Guid("398C0050-8583-4382-B9A1-4BDF347594AC")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDrawShape
     {
         [DispId(1610743811)]

@@ -6,7 +6,7 @@ namespace QuasaVia
 {
     [ComImport]
     [Guid("398C0051-8583-4382-B9A1-4BDF347594AC")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDrawShapeRange : IEnumerable
     {
         [DispId(-4)]

@@ -5,7 +5,7 @@ namespace QuasaVia
     /// <summary>
     /// Provides methods and properties that relate to a single page in a QuasaVia drawing.
     /// </summary>
-    [Guid("398C0097-8583-4382-B9A1-4BDF347594AC"), TypeLibType(4160), ComImport]
+    [Guid("398C0097-8583-4382-B9A1-4BDF347594AC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDrawSpread
     {
         /// <summary>

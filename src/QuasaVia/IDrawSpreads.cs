@@ -6,7 +6,7 @@ namespace QuasaVia
     /// <summary>
     /// Represents a collection of Spread objects.
     /// </summary>
-    [Guid("398C0098-8583-4382-B9A1-4BDF347594AC"), TypeLibType(4160), ComImport]
+    [Guid("398C0098-8583-4382-B9A1-4BDF347594AC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDrawSpreads : IEnumerable
     {
         /// <summary>

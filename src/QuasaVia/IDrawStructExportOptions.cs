@@ -8,7 +8,7 @@ namespace QuasaVia
     /// <summary>
     /// Specifies the options used when exporting a drawing or simulating an export.
     /// </summary>
-    [Guid("398C0076-8583-4382-B9A1-4BDF347594AC"), TypeLibType(4176), ComImport]
+    [Guid("398C0076-8583-4382-B9A1-4BDF347594AC"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDrawStructExportOptions
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace QuasaVia
     /// <summary>
     /// Represents the options for importing a drawing or for simulating an import.
     /// </summary>
-    [Guid("398C007D-8583-4382-B9A1-4BDF347594AC"), TypeLibType(4176), ComImport]
+    [Guid("398C007D-8583-4382-B9A1-4BDF347594AC"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDrawStructImportOptions
     {
         /// <summary>

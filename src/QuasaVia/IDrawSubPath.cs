@@ -7,7 +7,7 @@ namespace QuasaVia
     /// <summary>
     /// Provides access to a subpath of a curve object.
     /// </summary>
-    [Guid("398C0055-8583-4382-B9A1-4BDF347594AC"), TypeLibType(4160), ComImport]
+    [Guid("398C0055-8583-4382-B9A1-4BDF347594AC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDrawSubPath
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace QuasaVia
     /// <summary>
     /// Contains a set of subpath types that comprises a path.
     /// </summary>
-    [Guid("398C0056-8583-4382-B9A1-4BDF347594AC"), TypeLibType(4160), ComImport]
+    [Guid("398C0056-8583-4382-B9A1-4BDF347594AC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDrawSubPaths : IEnumerable
     {
         /// <summary>

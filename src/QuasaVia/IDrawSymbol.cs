@@ -5,7 +5,7 @@ namespace QuasaVia
     /// <summary>
     /// Represents a symbol in the document. The main purpose of this interface is to allow converting symbols back into component curves.
     /// </summary>
-    [Guid("398C0057-8583-4382-B9A1-4BDF347594AC"), TypeLibType(4176), ComImport]
+    [Guid("398C0057-8583-4382-B9A1-4BDF347594AC"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDrawSymbol
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace QuasaVia
     /// <summary>
     /// Provides methods and properties used to manipulate a symbol definition.
     /// </summary>
-    [Guid("398C0058-8583-4382-B9A1-4BDF347594AC"), TypeLibType(4176), ComImport]
+    [Guid("398C0058-8583-4382-B9A1-4BDF347594AC"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDrawSymbolDefinition
     {
         /// <summary>

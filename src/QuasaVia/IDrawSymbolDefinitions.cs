@@ -6,7 +6,7 @@ namespace QuasaVia
     /// <summary>
     /// Represents a collection of SymbolDefinition objects.
     /// </summary>
-    [Guid("398C0059-8583-4382-B9A1-4BDF347594AC"), TypeLibType(4176), ComImport]
+    [Guid("398C0059-8583-4382-B9A1-4BDF347594AC"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDrawSymbolDefinitions : IEnumerable
     {
         /// <summary>

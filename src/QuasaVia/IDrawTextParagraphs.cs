@@ -3,7 +3,7 @@ namespace QuasaVia {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("398C0062-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IDrawTextParagraphs : System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]

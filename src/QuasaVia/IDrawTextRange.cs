@@ -7,7 +7,7 @@ namespace QuasaVia
 
     [System.Runtime.InteropServices.Guid("398c0063-8583-4382-b9a1-4bdf347594ac")]
     [System.Reflection.DefaultMember("Text")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDrawTextRange
     {

@@ -6,7 +6,7 @@ namespace QuasaVia
     public interface TextRanges : IDrawTextRanges {}
 
     [System.Runtime.InteropServices.Guid("398c0096-8583-4382-b9a1-4bdf347594ac")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDrawTextRanges : System.Collections.IEnumerable
     {

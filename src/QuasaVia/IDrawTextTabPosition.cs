@@ -7,7 +7,7 @@ namespace QuasaVia
 
     [System.Reflection.DefaultMember("Position")]
     [System.Runtime.InteropServices.Guid("398c0086-8583-4382-b9a1-4bdf347594ac")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDrawTextTabPosition
     {

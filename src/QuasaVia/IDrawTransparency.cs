@@ -3,7 +3,7 @@ namespace QuasaVia
     using System.Collections;
 
     [System.Runtime.InteropServices.Guid("398c0068-8583-4382-b9a1-4bdf347594ac")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDrawTransparency
     {

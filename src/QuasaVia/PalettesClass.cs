@@ -9,8 +9,8 @@ namespace QuasaVia
 	[ComImport, Guid("7A000044-8012-4257-B144-A4FA512BA689"), CoClass(typeof(PalettesClass))]
 	public interface Palettes : VGCore.IVGPalettes, IEnumerable {}
 
-	[TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	[Guid("7A000044-8012-4257-B144-A4FA512BA689")]
 	public class PalettesClass : IDrawPalettes, Palettes, VGCore.IVGPalettes, IEnumerable

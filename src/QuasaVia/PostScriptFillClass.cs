@@ -9,10 +9,10 @@ namespace QuasaVia
 	[ComImport, Guid("7A000049-8012-4257-B144-A4FA512BA689"), CoClass(typeof(PostScriptFillClass))]
 	public interface PostScriptFill : VGCore.IVGPostScriptFill {}
 
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	[Guid("7A000049-8012-4257-B144-A4FA512BA689")]
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class PostScriptFillClass : IDrawPostScriptFill, PostScriptFill, VGCore.IVGPostScriptFill
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

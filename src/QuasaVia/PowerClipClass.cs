@@ -10,9 +10,9 @@ namespace QuasaVia
 	public interface PowerClip : VGCore.IVGPowerClip {}
 
 	[ComImport]
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("7A00004A-8012-4257-B144-A4FA512BA689")]
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class PowerClipClass : IDrawPowerClip, PowerClip, VGCore.IVGPowerClip
 	{
 		// Methods

@@ -10,12 +10,12 @@ namespace QuasaVia
 	public interface PrintDocuments : VGCore.IPrnVBAPrintDocuments {}
 
 	[Guid("0A9F0004-6A30-4FB2-B515-6E646D903999")]
-	[TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class PrintDocumentsClass : VGCore.IPrnVBAPrintDocuments, PrintDocuments
 	{
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(0)]
 		[return: MarshalAs(UnmanagedType.Interface)]

@@ -9,10 +9,10 @@ namespace QuasaVia
 	[ComImport, Guid("0A9F0003-6A30-4FB2-B515-6E646D903999"), CoClass(typeof(PrintJobClass))]
 	public interface PrintJob : VGCore.IPrnVBAPrintJob {}
 
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	[Guid("0A9F0003-6A30-4FB2-B515-6E646D903999")]
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class PrintJobClass : VGCore.IPrnVBAPrintJob, PrintJob
 	{
 		[SpecialName]
@@ -41,7 +41,7 @@ namespace QuasaVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(6)]
 		public virtual extern void AddDocument([In][MarshalAs(UnmanagedType.Interface)] VGCore.IPrnVBAPrintDocument Document, [Optional][In][MarshalAs(UnmanagedType.BStr)] string PageRange);
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void AddPage([In][MarshalAs(UnmanagedType.Interface)] VGCore.IPrnVBAPrintPage Page);

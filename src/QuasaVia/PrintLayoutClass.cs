@@ -9,9 +9,9 @@ namespace QuasaVia
 	[ComImport, Guid("0A9F0010-6A30-4FB2-B515-6E646D903999"), CoClass(typeof(PrintLayoutClass))]
 	public interface PrintLayout : VGCore.IPrnVBAPrintLayout {}
 
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("0A9F0010-6A30-4FB2-B515-6E646D903999")]
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class PrintLayoutClass : VGCore.IPrnVBAPrintLayout, PrintLayout
 	{

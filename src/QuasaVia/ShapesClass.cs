@@ -24,8 +24,8 @@ namespace QuasaVia
     /// <summary>
     /// ShapesClass
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A000056-8012-4257-B144-A4FA512BA689")]
     [ComImport()]
     public class ShapesClass : IDrawShapes, Shapes, VGCore.IVGShapes, System.Collections.IEnumerable

@@ -27,8 +27,8 @@ namespace QuasaVia
     /// <summary>
     /// SnapPointClass
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A000057-8012-4257-B144-A4FA512BA689")]
     [ComImport()]
     public class SnapPointClass : IDrawSnapPoint, SnapPoint, VGCore.IVGSnapPoint

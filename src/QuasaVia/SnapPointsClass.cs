@@ -24,8 +24,8 @@ namespace QuasaVia
     /// <summary>
     /// SnapPointsClass
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A000058-8012-4257-B144-A4FA512BA689")]
     [ComImport()]
     public class SnapPointsClass : IDrawSnapPoints, SnapPoints, VGCore.IVGSnapPoints, System.Collections.IEnumerable

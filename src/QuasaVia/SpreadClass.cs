@@ -23,8 +23,8 @@ namespace QuasaVia
     /// <summary>
     /// SpreadClass
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A00009F-8012-4257-B144-A4FA512BA689")]
     [ComImport()]
     public class SpreadClass : IDrawSpread, Spread, VGCore.IVGSpread

@@ -24,8 +24,8 @@ namespace QuasaVia
     /// <summary>
     /// SpreadsClass
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A0000A0-8012-4257-B144-A4FA512BA689")]
     [ComImport()]
     public class SpreadsClass : IDrawSpreads, Spreads, VGCore.IVGSpreads, System.Collections.IEnumerable

@@ -27,8 +27,8 @@ namespace QuasaVia
     /// <summary>
     /// StructHyphenationSettingsClass
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A00005D-8012-4257-B144-A4FA512BA689")]
     [ComImport()]
     public class StructHyphenationSettingsClass : IDrawStructHyphenationSettings, StructHyphenationSettings, VGCore.IVGStructHyphenationSettings

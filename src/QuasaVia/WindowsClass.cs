@@ -12,7 +12,7 @@ namespace QuasaVia {
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A00007D-8012-4257-B144-A4FA512BA689")]
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class WindowsClass : IDrawWindows, Windows, IVGWindows, IEnumerable {
         
         [DispId(-4)]

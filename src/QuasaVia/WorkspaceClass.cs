@@ -11,7 +11,7 @@ namespace QuasaVia {
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A00007E-8012-4257-B144-A4FA512BA689")]
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class WorkspaceClass : IDrawWorkspace, Workspace, IVGWorkspace {
         
         [DispId(1610743813)]

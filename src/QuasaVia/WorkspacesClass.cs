@@ -11,7 +11,7 @@ namespace QuasaVia {
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7A00007F-8012-4257-B144-A4FA512BA689")]
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class WorkspacesClass : IDrawWorkspaces, Workspaces, IVGWorkspaces, IEnumerable {
         
         [DispId(-4)]
