@@ -148,7 +148,7 @@ namespace VGCore
 
     public interface IPrnVBAPrintDocuments
     {
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IPrnVBAPrintDocument get_Item([In] int Index);
@@ -244,7 +244,7 @@ namespace VGCore
         void PrintOut();
         [DispId(6)]
         void AddDocument([In][MarshalAs(UnmanagedType.Interface)] IPrnVBAPrintDocument Document, [Optional][In][MarshalAs(UnmanagedType.BStr)] string PageRange);
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(7)]
         void AddPage([In][MarshalAs(UnmanagedType.Interface)] IPrnVBAPrintPage Page);
     }
@@ -1087,12 +1087,12 @@ namespace VGCore
         [DispIdAttribute(3)]
         cdrAddinFilter get_Filter();
         [DispIdAttribute(3)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void set_Filter([In()] cdrAddinFilter pReturn);
         [DispIdAttribute(4)]
         int get_Index();
         [DispIdAttribute(4)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void set_Index([In()] int pReturn);
     }
 
@@ -1118,10 +1118,10 @@ namespace VGCore
         [return: MarshalAs(UnmanagedType.Interface)]
         IVGAddinHook Attach([In()] cdrAddinFilter Filter, [In()][Optional()][MarshalAs(UnmanagedType.BStr)] string ExecuteCommandPrompt);
         [DispIdAttribute(5)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void Detach([In()][MarshalAs(UnmanagedType.Interface)] IVGAddinHook pAddinHook);
         [DispIdAttribute(6)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void DetachAll();
     }
 
