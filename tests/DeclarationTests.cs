@@ -10,7 +10,7 @@ public class DeclarationTests
 {
     static readonly Type[] LibraryTypes = typeof(CurveClass).Assembly.GetTypes();
 
-    // Job 16: `new X()` on a coclass interface asks COM for the class its [CoClass] names, by that class's CLSID.
+    // `new X()` on a coclass interface asks COM for the class its [CoClass] names, by that class's CLSID.
     [Fact]
     public void EveryCoClassInterfaceNamesAComClassThatImplementsItUnderItsGuid()
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 // Each test is a caller's code, with the stand-in host in QuasaVia's place, and asserts what QuasaVia
 // received: the interface, the member, the DispId that the library declares for it, and the arguments.
-public class JobTests
+public class AutomationTests
 {
     readonly Host host = new Host();
 
