@@ -1,11 +1,3 @@
 namespace QuasaVia {
-   using System;
-   using System.Collections;
-   using System.ComponentModel;
-   using System.Runtime.CompilerServices;
-   using System.Runtime.InteropServices;
-   using System.Runtime.InteropServices.ComTypes;
-   using System.Reflection;
-
    public interface StructPaletteOptions : VGCore.IVGStructPaletteOptions {}
 }
